@@ -1,8 +1,6 @@
 using UnityEngine;
 
 public partial class Date1 : MonoBehaviour {
-	public string[] question;
-	public string[] questionPD;
 
 	/// <summary>
 	/// Needs question to hold at least 972 entries (highest read index is 971) and questionPD at

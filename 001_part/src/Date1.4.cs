@@ -4,18 +4,6 @@ public partial class Date1 : MonoBehaviour
 {
 
 	/// <summary>
-	/// Full question list, filled from the Unity Inspector or other code; QuestionJ reads it and
-	/// never writes to it. It must hold at least 974 entries, because the highest index read below
-	/// is 973.
-	/// </summary>
-	public string[] question;
-	/// <summary>
-	/// Target list for the subset. It must hold at least 563 entries, because slots 1 through 562
-	/// are written. Slot 0 is never assigned here, so it keeps whatever the Inspector or other code
-	/// put there. Code that walks this list should start at 1 or be ready for that leftover entry.
-	/// </summary>
-	public string[] questionXZ;
-	/// <summary>
 	/// Copies a fixed, hand-picked set of entries from question into questionXZ. Target slots run
 	/// from 1 to 562 with no gaps. Source indices rise strictly and none repeats, so the subset
 	/// keeps the order of the full list. Strings are immutable, so both arrays can share the same

@@ -2,18 +2,6 @@ using UnityEngine;
 
 public partial class Date1 : MonoBehaviour
 {
-    /// <summary>
-    /// The largest index read from this array is 971, so it must hold at least 972 entries before
-    /// AnswerI runs. Otherwise the first out-of-range read throws partway through. The slots filled
-    /// before that point stay written, and the rest keep their old values.
-    /// </summary>
-    public string[] answer;
-    /// <summary>
-    /// Must hold at least 412 slots, because the highest slot written is 411. AnswerI does not
-    /// create or resize this array. As a public field on a MonoBehaviour, its length and contents
-    /// come from the serialized Inspector data unless other code replaces it.
-    /// </summary>
-    public string[] answerPD;
 
     /// <summary>
     /// Copies 411 chosen entries of answer into answerPD slots 1 to 411, in rising source order.

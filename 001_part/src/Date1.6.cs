@@ -2,19 +2,8 @@ using UnityEngine;
 
  public partial class Date1 : MonoBehaviour {
 
-	/// <summary>
-	/// Reads in AnswerJ go up to index 973, so this array must hold at least 974 entries when
-	/// AnswerJ runs. As a public Unity field, its length comes from the serialized inspector value,
-	/// not from this initializer.
-	/// </summary>
-	public string[] answer =new string[255];
 
 
-	/// <summary>
-	/// Slot 0 is never written by AnswerJ. Slots 563 to 999 are never written either, so they keep
-	/// whatever they held before.
-	/// </summary>
-	public string[] answerXZ=new string[1000];
 	
 	/// <summary>
 	/// Copies chosen answer entries into answerXZ slots 1 to 562. Source indices always rise, so

@@ -2,17 +2,6 @@ using UnityEngine;
 
 public partial class Date1 : MonoBehaviour
 {
-    /// <summary>
-    /// Source picture set, filled from outside this file. ImageI reads up to index 961, so this
-    /// array must hold at least 962 entries or the call throws IndexOutOfRangeException partway
-    /// through.
-    /// </summary>
-    public Texture2D[] Image;
-    /// <summary>
-    /// Lookup table rebuilt by ImageI. It must already exist with at least 412 entries, since slots
-    /// 0 through 411 are written by index and nothing here allocates or resizes it.
-    /// </summary>
-    public Texture2D[] ImagePD;
 
     /// <summary>
     /// Fills every slot of ImagePD from 0 to 411 with a reference into Image. Slots with no picture

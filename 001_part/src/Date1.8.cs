@@ -1,9 +1,6 @@
 using UnityEngine;
 
-[System.Serializable]
-public class Date1 : MonoBehaviour{
-	public Texture2D[] Image;
-	public Texture2D[] ImageXZ;
+public partial class Date1 : MonoBehaviour{
 	/// <summary>
 	/// Fills every slot of ImageXZ by fixed index. ImageXZ must hold at least 563 entries and Image
 	/// at least 974, because the highest indices read and written are 562 and 973. If either array

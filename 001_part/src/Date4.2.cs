@@ -1,6 +1,5 @@
 using Boo.Lang;
 using UnityEngine;
-using UnityScript.Lang;
 
 public partial class Date4 : MonoBehaviour
 {

@@ -1,29 +1,6 @@
 using UnityEngine;
 
 public partial class Date4: MonoBehaviour {
-	/// <summary>
-	/// The shared bank every category list reads from. All three methods index it up to position
-	/// 800, so it must hold at least 801 entries before any of them runs. A shorter array throws
-	/// IndexOutOfRangeException partway through, and a null array throws NullReferenceException on
-	/// the first read.
-	/// </summary>
-	public string[] question;
-	/// <summary>
-	/// Filled only by QuestionI, which never creates this array and only writes into it. It must
-	/// already exist with at least 456 slots, the last write being slot 455. Any slots past 455 are
-	/// never touched, so they keep whatever they held before.
-	/// </summary>
-	public  string[] questionPD    ;
-	/// <summary>
-	/// Filled only by QuestionJ, which never creates this array. It must already exist with at
-	/// least 262 slots, the last write being slot 261. Slots past 261 are left as they were.
-	/// </summary>
-	public  string[] questionXZ ;
-	/// <summary>
-	/// Filled only by QuestionJJ, which never creates this array. It must already exist with at
-	/// least 85 slots, the last write being slot 84. Slots past 84 are left as they were.
-	/// </summary>
-	public  string[] questionDX ;
 
 	/// <summary>
 	/// Copies a fixed, hand-picked set of bank positions into questionPD. Source positions rise

@@ -2,27 +2,9 @@ using System;
 using UnityEngine;
 using Random = UnityEngine.Random;
 	
-[System.Serializable]
 public partial class Date4 : MonoBehaviour {
 
 	//answer总答案
-	public string[] answer;
-	/// <summary>
-	/// True/false answer key. AnswerI writes slots 0 through 455, so this array needs at least 456
-	/// entries before AnswerI runs. It is never resized here, so a shorter array from the Inspector
-	/// makes AnswerI throw partway through.
-	/// </summary>
-	public string[] answerPD;
-	/// <summary>
-	/// Single-choice answer key. AnswerJ writes slots 0 through 261, so it needs at least 262
-	/// entries.
-	/// </summary>
-	public string[] answerXZ;
-	/// <summary>
-	/// Multiple-choice answer key. AnswerJJ writes slots 0 through 84, so it needs at least 85
-	/// entries.
-	/// </summary>
-	public string[] answerDX;
 
 	/// <summary>
 	/// Fills answerPD from fixed positions in answer. Slot k always holds answer at the k-th listed

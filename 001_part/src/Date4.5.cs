@@ -10,35 +10,13 @@ using UnityEngine;
 /// array. A category array that is longer than the number of slots a method writes keeps whatever
 /// it held beyond the last written slot.
 /// </summary>
-[Serializable]
-public class Date4 : MonoBehaviour
+public partial class Date4 : MonoBehaviour
 {
-    /// <summary>
-    /// Master set. The three fill methods read positions 0 through 800, so this array needs at
-    /// least 801 entries. A shorter array throws IndexOutOfRangeException at the first position
-    /// past its end. The fill methods assume a texture's meaning is tied to its position here.
-    /// Inserting, removing or reordering entries shifts every later texture into the wrong
-    /// category, so new entries belong at the end, with the index tables updated to match.
-    /// </summary>
-    public Texture2D[] Image;
-
-    /// <summary>
-    /// Filled by ImageI. It needs at least 456 entries, with slots 0 through 455 written. A null
-    /// array throws NullReferenceException on the first write.
-    /// </summary>
-    public Texture2D[] ImagePD;
 
 
-    /// <summary>
-    /// Filled by ImageJ. It needs at least 262 entries, with slots 0 through 261 written.
-    /// </summary>
-    public Texture2D[] ImageXZ;
 
 
-    /// <summary>
-    /// Filled by ImageJJ. It needs at least 85 entries, with slots 0 through 84 written.
-    /// </summary>
-    public Texture2D[] ImageDX;
+
 
 
 

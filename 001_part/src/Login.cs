@@ -7,6 +7,8 @@ public class Login : MonoBehaviour {
 	public Texture backGroundImage;
 	public Texture imageQuit;
 	public bool isPC;
+	// Where the latest notice is read from; a setting of the scene, so a host can point it elsewhere.
+	public string noticeUrl="http://www.drivetrainer.example/li/Android.asp";
     string myString=string.Empty;
 	bool isQuit=false;
 	
@@ -21,7 +23,7 @@ public class Login : MonoBehaviour {
     /// </summary>
     public IEnumerator Start () 
 	{
-		WWW w=new WWW("http://www.drivetrainer.example/li/Android.asp"); 
+		WWW w=new WWW(noticeUrl); 
 		yield return w;	
 		myString=w.text;
 	}  
