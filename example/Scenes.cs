@@ -16,35 +16,90 @@ public static class Scenes
         switch (name)
         {
             case "0":
-                var login = Art(new GameObject("Main Camera").AddComponent<Login>());
+                var login = Set(new GameObject("Main Camera").AddComponent<Login>());
                 login.isPC = IsPC;
                 if (!string.IsNullOrEmpty(NoticeUrl)) login.noticeUrl = NoticeUrl;
                 return true;
             case "1":
-                Art(new GameObject("Main Camera").AddComponent<Help>(), ("mainImage", 2)).isPC = IsPC;
+                Set(new GameObject("Main Camera").AddComponent<Help>(), ("mainImage", 2)).isPC = IsPC;
+                return true;
+            case "8":
+            case "9":
+                Theory1(name == "9");
+                return true;
+            case "10":
+            case "11":
+                Theory4(name == "11");
                 return true;
             default:
                 return false;
         }
     }
 
+    /// <summary>Subject 1 practice (8) or exam (9): 973 questions, the exam 50 true/false and 50 choice.</summary>
+    static void Theory1(bool isTest)
+    {
+        var o = new GameObject("Main Camera");
+        Set(o.AddComponent<Date1>(), ("question", 974), ("answer", 974), ("Image", 974),
+            ("questionPD", 412), ("answerPD", 412), ("ImagePD", 412), ("questionXZ", 563), ("answerXZ", 563), ("ImageXZ", 563));
+        o.AddComponent<Test1>();
+        Set(o.AddComponent<Test1GUI>(), ("Backgrounds", 2)).isTest = isTest;
+        Theory(o, 411, 562, 0, 50, 50, 0, isTest ? 100 : 973, 980);
+    }
+
+    /// <summary>Subject 4 practice (10) or exam (11): 800 questions, the exam 22 + 22 + 6.</summary>
+    static void Theory4(bool isTest)
+    {
+        var o = new GameObject("Main Camera");
+        Set(o.AddComponent<Date4>(), ("mySprite", 24), ("question", 801), ("answer", 801), ("Image", 801),
+            ("questionPD", 456), ("answerPD", 456), ("ImagePD", 456), ("questionXZ", 262), ("answerXZ", 262), ("ImageXZ", 262),
+            ("questionDX", 85), ("answerDX", 85), ("ImageDX", 85));
+        o.AddComponent<Test4>();
+        Set(o.AddComponent<Test4GUI>(), ("backgroundTextures", 2)).isTest = isTest;
+        Theory(o, 455, 261, 84, 22, 22, 6, isTest ? 50 : 800, 800);
+    }
+
+    static void Theory(GameObject o, int pd, int xz, int dx, int pdOrder, int xzOrder, int dxOrder, int pages, int numbers)
+    {
+        Set(o.AddComponent<Rand>(), ("PdPool", pd), ("XzPool", xz), ("DxPool", dx), ("PdOrder", pdOrder), ("XzOrder", xzOrder), ("DxOrder", dxOrder));
+        Set(o.AddComponent<Result>(), ("result", pages), ("perfect", pages));
+        o.AddComponent<TestTime>();
+        Set(o.AddComponent<ButtonColor>(), ("bColor", numbers), ("tColor", numbers));
+    }
+
     /// <summary>
-    /// Gives every art field of the component (textures, skins, materials) a blank asset named after
-    /// the field, the listed arrays at their size.
+    /// Sets the component's serialized fields as the scene file holds them: every art field (textures,
+    /// skins, materials) a blank asset named after the field, and each listed array at its size, its
+    /// strings empty, colours white, art blank and objects new and inactive, as the Inspector makes them.
     /// </summary>
-    static T Art<T>(T component, params (string field, int size)[] arrays) where T : Component
+    static T Set<T>(T component, params (string field, int size)[] arrays) where T : Component
     {
         foreach (var f in typeof(T).GetFields(BindingFlags.Instance | BindingFlags.Public))
         {
             var type = f.FieldType.IsArray ? f.FieldType.GetElementType() : f.FieldType;
-            if (!typeof(Texture).IsAssignableFrom(type) && type != typeof(GUISkin) && type != typeof(Material)) continue;
-            if (!f.FieldType.IsArray) { f.SetValue(component, Blank(type, f.Name)); continue; }
-            int size = Array.Find(arrays, a => a.field == f.Name).size;
+            if (!f.FieldType.IsArray)
+            {
+                if (IsArt(type) && f.GetValue(component) == null) f.SetValue(component, Blank(type, f.Name));
+                continue;
+            }
+            int at = Array.FindIndex(arrays, a => a.field == f.Name);
+            if (at < 0 && !IsArt(type)) continue;
+            int size = at < 0 ? 0 : arrays[at].size;
             var array = Array.CreateInstance(type, size);
-            for (int i = 0; i < size; i++) array.SetValue(Blank(type, f.Name + "[" + i + "]"), i);
+            for (int i = 0; i < size; i++) array.SetValue(Element(type, f.Name + "[" + i + "]"), i);
             f.SetValue(component, array);
         }
         return component;
+    }
+
+    static bool IsArt(Type type) { return typeof(Texture).IsAssignableFrom(type) || type == typeof(GUISkin) || type == typeof(Material); }
+
+    static object Element(Type type, string name)
+    {
+        if (type == typeof(string)) return string.Empty;
+        if (type == typeof(Color)) return Color.white;
+        if (type == typeof(GameObject)) { var o = new GameObject(name); o.SetActive(false); return o; }
+        return IsArt(type) ? Blank(type, name) : Activator.CreateInstance(type);
     }
 
     static UnityEngine.Object Blank(Type type, string name)

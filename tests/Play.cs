@@ -32,7 +32,7 @@ public sealed class Play
     /// <summary>Clicks the centre of the control drawn with this text.</summary>
     public Play Click(string text)
     {
-        var d = Shown(text);
+        var d = GUI.Recorded.Find(c => c.text == text && (c.kind == "button" || c.kind == "toggle"));
         Assert.True(d != null, "nothing shows " + text);
         return Do("click " + (d.rect.x + d.rect.width / 2) + " " + (d.rect.y + d.rect.height / 2));
     }

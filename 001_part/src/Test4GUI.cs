@@ -156,12 +156,12 @@ public class Test4GUI : MonoBehaviour
 					}
 					if (!result.@bool&&isTest) {//如果未答完所有的题目则可以重新开始
 						if (GUI.Button (new Rect (Pos + 1024 * p + 264, 458, 60, 60), "重新\n开始")) 
-							Application.LoadLevel (9);	
+							Application.LoadLevel (11);	
 					}
 					
 					if (!isTest) {//练习题就不用交卷了
 						if (GUI.Button (new Rect (Pos + 1024 * p + 264, 458, 60, 60), "重新\n开始"))
-							Application.LoadLevel (8);
+							Application.LoadLevel (10);
 					}
 					
 					if (GUI.Button (new Rect (Pos + 1024 * p + 391, 458, 60, 60), "跳转\n按钮"))//不管是练习还是考试都有的按键

@@ -117,7 +117,7 @@ namespace UnityEngine
         public bool Contains(Vector2 p) { return p.x >= x && p.x < x + width && p.y >= y && p.y < y + height; }
         public bool Contains(Vector3 p) { return Contains((Vector2)p); }
         public bool Overlaps(Rect o) { return o.x < x + width && x < o.x + o.width && o.y < y + height && y < o.y + o.height; }
-        public override string ToString() { return x + "," + y + " " + width + "x" + height; }
+        public override string ToString() { return x.ToString("0.#") + "," + y.ToString("0.#") + " " + width.ToString("0.#") + "x" + height.ToString("0.#"); }
     }
 
     public static class Mathf

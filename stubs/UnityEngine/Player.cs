@@ -14,6 +14,7 @@ namespace UnityEngine
         static readonly List<Component> toStart = new List<Component>();
         static readonly List<IEnumerator> coroutines = new List<IEnumerator>();
         static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo>();
+        static long frames, levelStart;
         static bool loading;
         static string pending;
 
@@ -66,21 +67,23 @@ namespace UnityEngine
             Scene = scene;
             coroutines.Clear();
             toStart.Clear();
+            levelStart = frames;
             Time.timeSinceLevelLoad = 0;
             Report("loaded scene " + scene);
             var all = Live();
             foreach (var c in all) Send(c, "Awake");
             toStart.AddRange(all);
             RunStarts();
-            Repaint();
+            Frame();
             return true;
         }
 
         /// <summary>One frame of 0.02 s; the event, if any, is the frame's input event for OnGUI.</summary>
         public static void Frame(Event input = null)
         {
-            Time.time += Time.deltaTime;
-            Time.timeSinceLevelLoad += Time.deltaTime;
+            frames++;
+            Time.time = (float)(frames * (double)Time.deltaTime);
+            Time.timeSinceLevelLoad = (float)((frames - levelStart) * (double)Time.deltaTime);
             RunStarts();
             foreach (var c in Live()) Send(c, "Update");
             foreach (var routine in coroutines.ToArray())
@@ -177,6 +180,7 @@ namespace UnityEngine
         {
             objects.Clear(); toStart.Clear(); coroutines.Clear();
             pending = null; Scene = null; QuitRequested = false; Errors.Clear();
+            frames = levelStart = 0;
             Time.time = Time.timeSinceLevelLoad = 0;
             Input.Reset(); PlayerPrefs.DeleteAll(); GUI.Recorded.Clear();
         }
