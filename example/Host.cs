@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Runtime.InteropServices;
 using UnityEngine;
 
 /// <summary>
@@ -28,7 +29,9 @@ public class Host
         switch (a[0])
         {
             case "quit": return false;
-            case "scene": Player.Load(a[1]); break;
+            case "scene":
+                if (Player.Load(a[1]) && a[1] == "wheel") print(Window());
+                break;
             case "wait": Wait(F(a[1])); break;
             case "click": Press(F(a[1]), F(a[2])); Release(F(a[1]), F(a[2])); break;
             case "drag":
@@ -43,6 +46,17 @@ public class Host
             default: print("unknown command: " + line); break;
         }
         return !Player.QuitRequested;
+    }
+
+    [DllImport("user32")]
+    static extern void GetWindowState(int[] state);
+
+    /// <summary>The window's state as the user32 stand-in keeps it.</summary>
+    public static string Window()
+    {
+        var w = new int[8];
+        GetWindowState(w);
+        return "window at " + w[0] + "," + w[1] + " size " + w[2] + "x" + w[3] + " exstyle 0x" + w[4].ToString("x") + " alpha " + w[5] + " key colour " + w[6] + " flags " + w[7];
     }
 
     public void Wait(float seconds)

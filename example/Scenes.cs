@@ -31,6 +31,11 @@ public static class Scenes
             case "11":
                 Theory4(name == "11");
                 return true;
+            case "wheel":
+                var overlay = new GameObject("Main Camera");
+                Set(overlay.AddComponent<SteeringWheel>());
+                overlay.AddComponent<FindHwnd>();
+                return true;
             default:
                 return false;
         }
