@@ -43,10 +43,34 @@ public class Host
             case "hold": Input.Press(string.Join(" ", a, 1, a.Length - 1)); break;
             case "release": Input.Release(string.Join(" ", a, 1, a.Length - 1)); break;
             case "show": Show(); break;
+            case "move": Car.transform.localPosition = new Vector3(F(a[1]), F(a[2]), F(a[3])); break;
+            case "velocity": Car.rigidbody.velocity = new Vector3(F(a[1]), F(a[2]), F(a[3])); break;
+            case "enter": Player.SendTo(Car, "OnTriggerEnter", Named(a[1])); break;
+            case "exit": Player.SendTo(Car, "OnTriggerExit", Named(a[1])); break;
+            case "hit": Player.SendTo(Car, "OnCollisionEnter", new Collision { collider = Named(a[1]) }); break;
+            case "unhit": Player.SendTo(Car, "OnCollisionExit", new Collision { collider = Named(a[1]) }); break;
+            case "ground":
+                foreach (var wheel in Player.Objects)
+                    if (wheel.GetComponent<WheelCollider>() is WheelCollider w) w.ground = a[1] == "none" ? null : Named(a[1]);
+                break;
+            case "touch":
+                Input.AddTouch(new Vector2(F(a[1]), Screen.height - F(a[2])), (TouchPhase)Enum.Parse(typeof(TouchPhase), a[3], true));
+                Player.Frame();
+                break;
+            case "joystick": Input.joysticks = a[1] == "on" ? new[] { "USB wheel" } : new string[0]; break;
+            case "axis": Input.SetAxis(a[1], F(a[2])); break;
+            case "button": SetJoyStatus(int.Parse(a[1]), int.Parse(a[2])); break;
             default: print("unknown command: " + line); break;
         }
         return !Player.QuitRequested;
     }
+
+    static GameObject Car { get { return Player.Find("Car"); } }
+
+    static Collider Named(string name) { return Player.Find(name).collider; }
+
+    [DllImport("CarPlugin")]
+    static extern void SetJoyStatus(int button, int state);
 
     [DllImport("user32")]
     static extern void GetWindowState(int[] state);

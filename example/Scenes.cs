@@ -31,6 +31,29 @@ public static class Scenes
             case "11":
                 Theory4(name == "11");
                 return true;
+            case "2":
+                var reverse = Car(name).gameObject.AddComponent<ReverseGarageCheck>();
+                (reverse.RightMarker, reverse.LeftMarker, reverse.CenterMarker) = (Line("RightMarker"), Line("LeftMarker"), Line("CenterMarker"));
+                return true;
+            case "3":
+                var hill = Car(name).gameObject.AddComponent<HillStartCheck>();
+                (hill.car, hill.myWheelCollider) = (hill.transform, hill.GetComponent<PlayerCar>().FRwheel);
+                hill.transform.localPosition = new Vector3(0, 0, -10);
+                Line("RightLine");
+                Line("Road").tag = "Untagged";
+                Line("Finish").tag = "Finish";
+                return true;
+            case "4":
+                var side = Car(name).gameObject.AddComponent<GarageEntryCheck>();
+                (side.EntryMarker, side.DoorMarker) = (Line("EntryMarker"), Line("DoorMarker"));
+                return true;
+            case "5":
+                var curve = Car(name).gameObject.AddComponent<LaneTestTrigger>();
+                (curve.LeftLineZone, curve.FinishZone) = (Line("LeftLineZone"), Line("FinishZone"));
+                return true;
+            case "6":
+                Car(name);
+                return true;
             case "wheel":
                 var overlay = new GameObject("Main Camera");
                 Set(overlay.AddComponent<SteeringWheel>());
@@ -39,6 +62,70 @@ public static class Scenes
             default:
                 return false;
         }
+    }
+
+    /// <summary>
+    /// The car: one root object with PlayerCar, its speedometer and clock, a rigidbody, wheel
+    /// colliders and visual wheels, cameras, mirrors and lights; the scene's skid marks, smoke and a
+    /// road line tagged Trigger.
+    /// </summary>
+    static PlayerCar Car(string scene, bool road = false)
+    {
+        var car = new GameObject("Car");
+        car.AddComponent<Rigidbody>().mass = 1500;
+        var player = Set(car.AddComponent<PlayerCar>(), ("mainImage", 2), ("zhuanXiang", 2), ("dangWei", 7), ("steerImage", 2),
+            ("youMenShaChe", 8), ("dangImage", 6), ("carTest", 2));
+        (player.Scenes, player.isPC, player.isWL) = (int.Parse(scene), IsPC, road);
+        var gauge = Set(car.AddComponent<SuDuBiao>());
+        (gauge.myXY, gauge.pivotPoint) = (new Vector2(320, 440), new Vector2(352, 472));
+        if (!road) car.AddComponent<TestTimeCar>();
+        var smoke = new GameObject("smoke");
+        smoke.SetActive(false);
+        new GameObject("Skidmarks").AddComponent<Skidmarks>();
+        var colliders = new WheelCollider[4];
+        var wheels = new Transform[4];
+        string[] names = { "FL", "FR", "BL", "BR" };
+        for (int i = 0; i < 4; i++)
+        {
+            var at = new Vector3(i % 2 == 0 ? -0.75f : 0.75f, 0.35f, i < 2 ? 1.3f : -1.3f);
+            colliders[i] = Child(car, names[i] + "wheel", at).gameObject.AddComponent<WheelCollider>();
+            wheels[i] = Child(car, names[i], at);
+            var alignment = wheels[i].gameObject.AddComponent<WheelAlignment>();
+            (alignment.myWheelCollider, alignment.smoke) = (colliders[i], smoke);
+        }
+        (player.FLwheel, player.FRwheel, player.BLwheel, player.BRwheel) = (colliders[0], colliders[1], colliders[2], colliders[3]);
+        (player.FL, player.FR, player.BL, player.BR) = (wheels[0], wheels[1], wheels[2], wheels[3]);
+        player.wheel = Child(car, "wheel", new Vector3(-0.35f, 0.9f, 0.5f));
+        player.camera1 = Child(car, "camera1", new Vector3(-0.35f, 1.26f, 0.1f)).gameObject;
+        player.camera2 = Child(car, "camera2", new Vector3(0, 1.2f, 0.5f)).gameObject;
+        player.camera3 = Child(car, "camera3", new Vector3(0, 4, -8)).gameObject;
+        player.cameraPlay = Child(car, "cameraPlay", new Vector3(0, 20, 0)).gameObject;
+        player.cameraL = Child(player.camera1, "cameraL", new Vector3(-1, 0, 0.5f)).gameObject;
+        player.cameraR = Child(player.camera1, "cameraR", new Vector3(1, 0, 0.5f)).gameObject;
+        player.cameraL.transform.localEulerAngles = new Vector3(0, 190, 0);
+        player.cameraR.transform.localEulerAngles = new Vector3(0, 170, 0);
+        player.mL = Child(car, "mL", new Vector3(-1, 1, 0.6f)).gameObject;
+        player.mR = Child(car, "mR", new Vector3(1, 1, 0.6f)).gameObject;
+        player.lightLeft = Child(car, "lightLeft", new Vector3(-0.7f, 0.7f, -2.2f)).gameObject.AddComponent<LensFlare>();
+        player.lightRight = Child(car, "lightRight", new Vector3(0.7f, 0.7f, -2.2f)).gameObject.AddComponent<LensFlare>();
+        Line("Line");
+        return player;
+    }
+
+    static Transform Child(GameObject parent, string name, Vector3 at)
+    {
+        var child = new GameObject(name).transform;
+        child.parent = parent.transform;
+        child.localPosition = at;
+        return child;
+    }
+
+    /// <summary>A line or marker on the ground: a collider tagged Trigger.</summary>
+    static GameObject Line(string name)
+    {
+        var line = new GameObject(name) { tag = "Trigger" };
+        line.AddComponent<Collider>();
+        return line;
     }
 
     /// <summary>Subject 1 practice (8) or exam (9): 973 questions, the exam 50 true/false and 50 choice.</summary>
