@@ -54,6 +54,18 @@ public static class Scenes
             case "6":
                 Car(name);
                 return true;
+            case "7":
+            case "23":
+                var road = Car(name, true);
+                road.transform.localPosition = new Vector3(5.5f, 0, 0);
+                var examiner = road.gameObject.AddComponent<DrivingTestController>();
+                examiner.car = road.transform;
+                foreach (var f in typeof(DrivingTestController).GetFields())
+                    if (f.FieldType == typeof(AudioClip)) f.SetValue(examiner, new AudioClip { name = f.Name, length = f.Name == "gamePass" ? 2 : 6 });
+                return true;
+            case "checklist":
+                Set(new GameObject("Main Camera").AddComponent<WLTestGUI>());
+                return true;
             case "wheel":
                 var overlay = new GameObject("Main Camera");
                 Set(overlay.AddComponent<SteeringWheel>());

@@ -54,7 +54,7 @@ namespace UnityEngine
         static void Record(string kind, Rect rect, string text, Texture texture, bool on = false)
         {
             if (Event.current == null || Event.current.type != EventType.Repaint) return;
-            if (!rect.Overlaps(new Rect(0, 0, Screen.width, Screen.height))) return;
+            if (rect.x >= Screen.width || rect.x + rect.width <= 0) return;
             Recorded.Add(new Drawn { kind = kind, rect = rect, text = text, texture = texture == null ? null : texture.name ?? "(unnamed)", content = contentColor, background = backgroundColor, rotation = rotation, on = on, depth = depth });
         }
 
