@@ -40,7 +40,6 @@ public static class Scenes
                 (hill.car, hill.myWheelCollider) = (hill.transform, hill.GetComponent<PlayerCar>().FRwheel);
                 hill.transform.localPosition = new Vector3(0, 0, -10);
                 Line("RightLine");
-                Line("Road").tag = "Untagged";
                 Line("Finish").tag = "Finish";
                 return true;
             case "4":
@@ -79,7 +78,7 @@ public static class Scenes
     /// <summary>
     /// The car: one root object with PlayerCar, its speedometer and clock, a rigidbody, wheel
     /// colliders and visual wheels, cameras, mirrors and lights; the scene's skid marks, smoke and a
-    /// road line tagged Trigger.
+    /// road line tagged Trigger, and the plain road.
     /// </summary>
     static PlayerCar Car(string scene, bool road = false)
     {
@@ -87,7 +86,7 @@ public static class Scenes
         car.AddComponent<Rigidbody>().mass = 1500;
         var player = Set(car.AddComponent<PlayerCar>(), ("mainImage", 2), ("zhuanXiang", 2), ("dangWei", 7), ("steerImage", 2),
             ("youMenShaChe", 8), ("dangImage", 6), ("carTest", 2));
-        (player.Scenes, player.isPC, player.isWL) = (int.Parse(scene), IsPC, road);
+        (player.Scenes, player.isPC, player.isWL, player.isGyroEnabled) = (int.Parse(scene), IsPC, road, false);
         var gauge = Set(car.AddComponent<SuDuBiao>());
         (gauge.myXY, gauge.pivotPoint) = (new Vector2(320, 440), new Vector2(352, 472));
         if (!road) car.AddComponent<TestTimeCar>();
@@ -121,6 +120,7 @@ public static class Scenes
         player.lightLeft = Child(car, "lightLeft", new Vector3(-0.7f, 0.7f, -2.2f)).gameObject.AddComponent<LensFlare>();
         player.lightRight = Child(car, "lightRight", new Vector3(0.7f, 0.7f, -2.2f)).gameObject.AddComponent<LensFlare>();
         Line("Line");
+        Line("Road").tag = "Untagged";
         return player;
     }
 
