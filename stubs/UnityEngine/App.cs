@@ -17,8 +17,7 @@ namespace UnityEngine
     public static class Screen
     {
         public static int width = 1024, height = 576;
-        public static bool fullScreen;
-        public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
+        public static void SetResolution(int w, int h, bool full) { width = w; height = h; }
     }
 
     public static class Application

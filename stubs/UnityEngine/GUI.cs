@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum EventType { MouseDown, MouseUp, MouseDrag, KeyDown, KeyUp, Repaint, Layout, Used }
+    public enum EventType { MouseDown, MouseUp, MouseDrag, Repaint, Used }
 
     public class Event
     {
@@ -25,7 +25,6 @@ namespace UnityEngine
         public Color content, background;
         public float rotation;
         public bool on;
-        public int depth;
 
         public override string ToString()
         {
@@ -39,7 +38,7 @@ namespace UnityEngine
     {
         public static GUISkin skin;
         public static int depth;
-        public static Color color = Color.white, contentColor = Color.white, backgroundColor = Color.white;
+        public static Color contentColor = Color.white, backgroundColor = Color.white;
         internal static float rotation;
         /// <summary>What the last repaint pass drew on screen, in drawing order.</summary>
         public static readonly List<Drawn> Recorded = new List<Drawn>();
@@ -48,14 +47,14 @@ namespace UnityEngine
         internal static void Begin()
         {
             skin = null; depth = 0; rotation = 0;
-            color = contentColor = backgroundColor = Color.white;
+            contentColor = backgroundColor = Color.white;
         }
 
         static void Record(string kind, Rect rect, string text, Texture texture, bool on = false)
         {
             if (Event.current == null || Event.current.type != EventType.Repaint) return;
             if (rect.x >= Screen.width || rect.x + rect.width <= 0) return;
-            Recorded.Add(new Drawn { kind = kind, rect = rect, text = text, texture = texture == null ? null : texture.name ?? "(unnamed)", content = contentColor, background = backgroundColor, rotation = rotation, on = on, depth = depth });
+            Recorded.Add(new Drawn { kind = kind, rect = rect, text = text, texture = texture == null ? null : texture.name ?? "(unnamed)", content = contentColor, background = backgroundColor, rotation = rotation, on = on });
         }
 
         /// <summary>A press inside takes the event; a release inside fires and uses it.</summary>

@@ -11,7 +11,6 @@ namespace UnityEngine
     {
         public Vector2 position;
         public TouchPhase phase;
-        public int fingerId;
     }
 
     public static class Input
@@ -27,7 +26,6 @@ namespace UnityEngine
         public static bool GetKeyDown(string name) { return down.Contains(name); }
         public static bool GetKeyUp(string name) { return up.Contains(name); }
         public static bool GetKeyDown(KeyCode key) { return GetKeyDown(key.ToString().ToLowerInvariant()); }
-        public static bool GetMouseButton(int button) { return GetKey("mouse " + button); }
         public static bool GetMouseButtonDown(int button) { return GetKeyDown("mouse " + button); }
         public static bool GetMouseButtonUp(int button) { return GetKeyUp("mouse " + button); }
         public static float GetAxis(string name) { return axes.TryGetValue(name, out var v) ? v : 0; }

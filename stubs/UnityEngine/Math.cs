@@ -19,8 +19,6 @@ namespace UnityEngine
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
         public static readonly Vector3 zero = new Vector3(0, 0, 0);
         public static readonly Vector3 up = new Vector3(0, 1, 0);
-        public static readonly Vector3 forward = new Vector3(0, 0, 1);
-        public static readonly Vector3 right = new Vector3(1, 0, 0);
         public float magnitude { get { return (float)Math.Sqrt(x * x + y * y + z * z); } }
         public static float Distance(Vector3 a, Vector3 b) { return (a - b).magnitude; }
         public static Vector3 operator +(Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
@@ -131,14 +129,12 @@ namespace UnityEngine
         public static float Pow(float f, float p) { return (float)Math.Pow(f, p); }
         public static int RoundToInt(float f) { return (int)Math.Round(f, MidpointRounding.ToEven); }
         public static int CeilToInt(float f) { return (int)Math.Ceiling(f); }
-        public static float Clamp(float v, float min, float max) { return v < min ? min : v > max ? max : v; }
-        public static float Repeat(float t, float length) { return t - (float)Math.Floor(t / length) * length; }
 
         public static float LerpAngle(float a, float b, float t)
         {
-            float delta = Repeat(b - a, 360);
+            float delta = (b - a) - (float)Math.Floor((b - a) / 360) * 360;
             if (delta > 180) delta -= 360;
-            return a + delta * Clamp(t, 0, 1);
+            return a + delta * Math.Clamp(t, 0, 1);
         }
 
         /// <summary>Critically damped spring towards target, reaching it in about smoothTime.</summary>

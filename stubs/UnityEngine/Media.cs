@@ -29,8 +29,6 @@ namespace UnityEngine
             endTime = Time.time + (clip == null ? 0 : clip.length);
             Player.Report("plays " + (clip == null ? "nothing" : clip.name));
         }
-
-        public void Stop() { endTime = -1; }
     }
 
     public class LensFlare : Behaviour

@@ -1,7 +1,6 @@
 // Stand-in for UnityEngine's object model (Object, GameObject, Component, Behaviour, MonoBehaviour,
 // Transform), written from the calls the project's scripts make; not Unity's code.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -61,7 +60,6 @@ namespace UnityEngine
         public Component GetComponent(Type type) { return components.Find(type.IsInstanceOfType); }
         public T GetComponent<T>() where T : Component { return (T)GetComponent(typeof(T)); }
         public Component GetComponent(string type) { return components.Find(c => c.GetType().Name == type); }
-        public IReadOnlyList<Component> Components { get { return components; } }
 
         public Collider collider { get { return GetComponent<Collider>(); } }
         public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
@@ -86,10 +84,7 @@ namespace UnityEngine
         public bool enabled = true;
     }
 
-    public class MonoBehaviour : Behaviour
-    {
-        public void StartCoroutine(IEnumerator routine) { Player.StartCoroutine(routine); }
-    }
+    public class MonoBehaviour : Behaviour { }
 
     /// <summary>Position and rotation, local to the parent; no scale.</summary>
     public class Transform : Component
@@ -97,17 +92,10 @@ namespace UnityEngine
         Transform parentTransform;
         public Vector3 localPosition;
         public Vector3 localEulerAngles;
-        readonly List<Transform> children = new List<Transform>();
 
-        public Transform parent
-        {
-            get { return parentTransform; }
-            set { if (parentTransform != null) parentTransform.children.Remove(this); parentTransform = value; if (value != null) value.children.Add(this); }
-        }
+        public Transform parent { get { return parentTransform; } set { parentTransform = value; } }
 
         public Transform root { get { return parentTransform == null ? this : parentTransform.root; } }
-        public int childCount { get { return children.Count; } }
-        public Transform GetChild(int index) { return children[index]; }
 
         public Quaternion localRotation
         {
@@ -121,8 +109,6 @@ namespace UnityEngine
             set { localRotation = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * value; }
         }
 
-        public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
-
         public Vector3 position
         {
             get { return parentTransform == null ? localPosition : parentTransform.TransformPoint(localPosition); }
@@ -132,7 +118,5 @@ namespace UnityEngine
         public Vector3 TransformPoint(Vector3 point) { return position + rotation * point; }
         public Vector3 InverseTransformPoint(Vector3 point) { return Quaternion.Inverse(rotation) * (point - position); }
         public Vector3 up { get { return rotation * Vector3.up; } }
-        public Vector3 forward { get { return rotation * Vector3.forward; } }
-        public Vector3 right { get { return rotation * Vector3.right; } }
     }
 }

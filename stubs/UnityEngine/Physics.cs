@@ -22,7 +22,7 @@ namespace UnityEngine
     public struct WheelHit
     {
         public Vector3 point, normal;
-        public float sidewaysSlip, forwardSlip;
+        public float sidewaysSlip;
         public Collider collider;
     }
 
@@ -48,13 +48,11 @@ namespace UnityEngine
     public class Collision
     {
         public Collider collider;
-        public GameObject gameObject { get { return collider.gameObject; } }
     }
 
     public struct RaycastHit
     {
-        public Vector3 point, normal;
-        public Collider collider;
+        public Vector3 point;
     }
 
     public static class Physics
