@@ -12,6 +12,8 @@ public class TheoryTests
         var play = new Play("8").Do("wait 0.1");
         Assert.Equal("B", Play.Shown("B").text);
         Assert.NotNull(GUI.Recorded.Find(d => d.rect.y == 468 && d.text == "B"));
+        play.Click("显示\n提示");
+        Assert.Null(GUI.Recorded.Find(d => d.rect.y == 468));
         play.Click("B");
         Assert.Equal(Color.green, Colours.bColor[0]);
         play.Click("C");
@@ -53,7 +55,9 @@ public class TheoryTests
     [Fact]
     public void MultipleChoiceTicksAreStoredAndComeBack()
     {
-        var play = new Play("10").Click("跳转\n按钮").Click("9").Do("wait 0.1");
+        var play = new Play("10").Do("wait 0.1");
+        Assert.NotNull(Play.Shown("1、打电话；2、不系安全带。"));
+        play.Click("跳转\n按钮").Click("9").Do("wait 0.1");
         play.Do("click 34 187", "click 34 232", "click 34 324");
         Assert.Equal("ABD", Result.result[8]);
         Assert.Equal(Color.green, Colours.bColor[8]);
