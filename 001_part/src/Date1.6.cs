@@ -2,9 +2,6 @@ using UnityEngine;
 
  public partial class Date1 : MonoBehaviour {
 
-
-
-	
 	/// <summary>
 	/// Copies chosen answer entries into answerXZ slots 1 to 562. Source indices always rise, so
 	/// answerXZ keeps the source order with the gaps closed up. Slots are only overwritten, never

@@ -4,7 +4,6 @@ using Random = UnityEngine.Random;
 	
 public partial class Date4 : MonoBehaviour {
 
-	//answer总答案
 
 	/// <summary>
 	/// Fills answerPD from fixed positions in answer. Slot k always holds answer at the k-th listed

@@ -13,18 +13,6 @@ using UnityEngine;
 public partial class Date4 : MonoBehaviour
 {
 
-
-
-
-
-
-
-
-
-
-
-
-
     /// <summary>
     /// Copies a fixed, hand-written selection of master positions into ImagePD, in slot order. Only
     /// the reference is copied, because Texture2D is a class, so ImagePD and Image point at the
