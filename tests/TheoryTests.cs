@@ -57,15 +57,18 @@ public class TheoryTests
     {
         var play = new Play("10").Do("wait 0.1");
         Assert.NotNull(Play.Shown("1、打电话；2、不系安全带。"));
-        play.Click("跳转\n按钮").Click("9").Do("wait 0.1");
-        play.Do("click 34 187", "click 34 232", "click 34 324");
+        bool[] Ticks() => GUI.Recorded.FindAll(d => d.kind == "toggle").Take(4).Select(d => d.on).ToArray();
+        string[] next = { "drag 600 300 300 300", "wait 1" }, back = { "drag 300 300 600 300", "wait 1" };
+        play.Click("跳转\n按钮").Click("8").Do("wait 0.1", "click 762 488").Do(next).Do("click 34 187", "click 34 232", "click 34 324");
         Assert.Equal("ABD", Result.result[8]);
         Assert.Equal(Color.green, Colours.bColor[8]);
-        play.Do("drag 600 300 300 300", "wait 1");
-        Assert.Equal("", Result.result[9]);
-        play.Do("drag 300 300 600 300", "wait 1");
-        Assert.Equal(new[] { true, true, false, true }, GUI.Recorded.FindAll(d => d.kind == "toggle").Take(4).Select(d => d.on));
-        Assert.Equal("ABD", Result.result[8]);
+        play.Do(next).Do("click 34 278").Do(next).Do("click 942 488").Do(back);
+        Assert.Equal(new[] { false, false, true, false }, Ticks());
+        play.Do(back);
+        Assert.Equal(new[] { true, true, false, true }, Ticks());
+        play.Do(back).Do(next).Do(next).Do(next);
+        Assert.Equal(new[] { "B", "ABD", "C", "×" }, Result.result.Skip(7).Take(4));
+        Assert.Equal(Color.green, Colours.bColor[10]);
     }
 
     [Theory]

@@ -289,7 +289,7 @@ public class Test4GUI : MonoBehaviour
 					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
-						if(test.type==3) BackABCD(result.result[currentIndex - 1]);
+						test.type=0; BackABCD(result.result[currentIndex - 1]);
 						isBigKey = false;
 					}
 				}
@@ -306,7 +306,7 @@ public class Test4GUI : MonoBehaviour
 					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
-						if(test.type==3) BackABCD(result.result[currentIndex - 1]);
+						test.type=0; BackABCD(result.result[currentIndex - 1]);
 						isBigKey = false;
 					}
 				}
@@ -325,7 +325,7 @@ public class Test4GUI : MonoBehaviour
 					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
-						if(test.type==3) BackABCD(result.result[currentIndex - 1]);
+						test.type=0; BackABCD(result.result[currentIndex - 1]);
 						isBigKey = false;
 					}
 				}
@@ -341,7 +341,7 @@ public class Test4GUI : MonoBehaviour
 					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
-						if(test.type==3) BackABCD(result.result[currentIndex - 1]);
+						test.type=0; BackABCD(result.result[currentIndex - 1]);
 						isBigKey = false;
 					}
 				}
@@ -357,7 +357,7 @@ public class Test4GUI : MonoBehaviour
 					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
-						if(test.type==3) BackABCD(result.result[currentIndex - 1]);
+						test.type=0; BackABCD(result.result[currentIndex - 1]);
 						isBigKey = false;
 					}
 				}
@@ -373,7 +373,7 @@ public class Test4GUI : MonoBehaviour
 					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
-						if(test.type==3) BackABCD(result.result[currentIndex - 1]);
+						test.type=0; BackABCD(result.result[currentIndex - 1]);
 						isBigKey = false;
 					}
 				}
@@ -389,7 +389,7 @@ public class Test4GUI : MonoBehaviour
 					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
-						if(test.type==3) BackABCD(result.result[currentIndex - 1]);
+						test.type=0; BackABCD(result.result[currentIndex - 1]);
 						isBigKey = false;
 					}
 				}
@@ -405,7 +405,7 @@ public class Test4GUI : MonoBehaviour
 					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
-						if(test.type==3) BackABCD(result.result[currentIndex - 1]);
+						test.type=0; BackABCD(result.result[currentIndex - 1]);
 						isBigKey = false;
 					}
 				}
@@ -421,7 +421,7 @@ public class Test4GUI : MonoBehaviour
 					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
 						currentIndex =n;
 						Pos=-1024*(currentIndex - 1);
-						if(test.type==3) BackABCD(result.result[currentIndex - 1]);
+						test.type=0; BackABCD(result.result[currentIndex - 1]);
 						isBigKey = false;
 					}
 				}
@@ -505,6 +505,30 @@ public class Test4GUI : MonoBehaviour
 			isC = true;
 			isD = true;
 		} 
+		if (result == "A") {
+			isA = true;
+			isB = false;
+			isC = false;
+			isD = false;
+		}
+		if (result == "B") {
+			isA = false;
+			isB = true;
+			isC = false;
+			isD = false;
+		}
+		if (result == "C") {
+			isA = false;
+			isB = false;
+			isC = true;
+			isD = false;
+		}
+		if (result == "D") {
+			isA = false;
+			isB = false;
+			isC = false;
+			isD = true;
+		}
 	}
 	
 	///题板变色
@@ -636,18 +660,18 @@ public class Test4GUI : MonoBehaviour
 			}
 			if(Pos==-1024*(currentIndex-1))IsDown=true;
 		}
-		// A change of index can land on a multiple-choice question, so its saved answer is
-		// reloaded into the toggles here.
+		// A change of index clears test.type until Test4.MyTest runs in Update, so no answer control
+		// of the question left is drawn on the new one; its saved answer is reloaded into the toggles.
 		if (rightAdd) {
 			currentIndex = currentIndex + 1;
-			if(test.type==3)
+			test.type=0;
 			BackABCD(result.result[currentIndex - 1]);
 			rightAdd=false;
 		}
 		
 		if (leftAdd) {
 			currentIndex = currentIndex - 1;
-			if(test.type==3)
+			test.type=0;
 			BackABCD(result.result[currentIndex - 1]);
 			leftAdd=false;
 		}
