@@ -6,7 +6,8 @@ using Boo.Lang;
 public class Test4 : MonoBehaviour
 {
 	/// <summary>
-	/// Set to 1, 2 or 3, the kind of the last matching question.
+	/// Set to 1, 2 or 3, the kind of the last matching question; 0 from a change of question in
+	/// Test4GUI until the next MyTest.
 	/// </summary>
 	public int type;
 	
