@@ -161,6 +161,14 @@ public class CarTests
         Assert.True(Drawn("dangImage[5]"));
         play.Do("touch 65 212 began");
         Assert.True(Car.lightL);
+        float Yaw() => Car.camera1.transform.localEulerAngles.y;
+        play.Do("touch 500 300 began", "touch 600 300 moved", "wait 0.5");
+        Assert.Equal(-20, Yaw(), 0);
+        // A second finger lets go of the look area while the first still turns the wheel.
+        Input.AddTouch(new Vector2(150, 200), TouchPhase.Moved);
+        Input.AddTouch(new Vector2(600, 276), TouchPhase.Ended);
+        play.Do("wait 1");
+        Assert.Equal(0, Yaw(), 0);
     }
 
     [Fact]

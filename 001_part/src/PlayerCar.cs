@@ -369,16 +369,16 @@ public class PlayerCar : MonoBehaviour{
 					if(Input.touchCount > 0) if(Input.GetTouch(i).phase == TouchPhase.Ended) laba = false;
 				}
 				if(rectLR.Contains(Input.GetTouch(i).position)){
-			       	if(Input.touchCount > 0) if(Input.GetTouch(0).phase == TouchPhase.Began){
-					   MouseA = (int)Event.current.mousePosition.x;
+			       	if(Input.touchCount > 0) if(Input.GetTouch(i).phase == TouchPhase.Began){
+					   MouseA = (int)Input.GetTouch(i).position.x;
 					   PosTemp = myEye;
 				    }
-			        if(Input.touchCount > 0) if(Input.GetTouch(0).phase == TouchPhase.Moved){
-					   MouseB = (int)Event.current.mousePosition.x;
+			        if(Input.touchCount > 0) if(Input.GetTouch(i).phase == TouchPhase.Moved){
+					   MouseB = (int)Input.GetTouch(i).position.x;
 					   myEye = MouseB - MouseA + PosTemp;
 					   IsDown = true;
 				    }
-			        if(Input.touchCount > 0) if(Input.GetTouch(0).phase == TouchPhase.Ended) IsDown = false;
+			        if(Input.touchCount > 0) if(Input.GetTouch(i).phase == TouchPhase.Ended) IsDown = false;
 				}
 				if(rectL.Contains(Input.GetTouch(i).position)){
 					if(Input.touchCount > 0) if(Input.GetTouch(i).phase == TouchPhase.Began){

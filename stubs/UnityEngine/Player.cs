@@ -1,6 +1,7 @@
 // Stand-in for the Unity player loop: the scene's objects, Awake and Start, a frame of Update,
-// coroutines, FixedUpdate and the two OnGUI passes, messages found by name as the engine finds them,
-// and scene loads asked for with Application.LoadLevel. The host builds the scenes and feeds input.
+// coroutines, FixedUpdate and the two OnGUI passes (Event.current is set only during them), messages
+// found by name as the engine finds them, and scene loads asked for with Application.LoadLevel. The
+// host builds the scenes and feeds input.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -114,6 +115,7 @@ namespace UnityEngine
                 GUI.Begin();
                 Send(c, "OnGUI");
             }
+            Event.current = null;
         }
 
         /// <summary>Sends a message to every live component of one object, as a contact or trigger does.</summary>
