@@ -18,6 +18,7 @@ public class CarTests
         play.Do("release s", "velocity 0 0 2", "wait 0.1", "hold space", "wait 0.1");
         Assert.Equal(Car.rigidbody.mass, Car.BLwheel.brakeTorque);
         Assert.Equal(0, Car.FLwheel.motorTorque);
+        Assert.Equal(0.94f, Car.FLwheel.forwardFriction.stiffness, 3);
     }
 
     [Fact]
@@ -176,6 +177,10 @@ public class CarTests
     {
         var play = new Play("6").Do("joystick on").Click("Auto").Do("axis LiHeQi 1", "button 15 1", "wait 0.1");
         Assert.Equal(1, Car.dang);
+        play.Do("button 29 1", "wait 0.1", "axis LiHeQi 0.5", "wait 0.04");
+        float halfClutch = Car.FLwheel.motorTorque;
+        play.Do("axis LiHeQi 0.3", "wait 0.04");
+        Assert.Equal((1.1f - 0.5f) / (1.1f - 0.3f), halfClutch / Car.FLwheel.motorTorque, 3);
         play.Do("axis FangXiangPan 0.5", "button 26 1", "axis YouMenShaChe -0.5", "wait 0.1");
         Assert.Equal("270", WheelLabel);
         Assert.Equal(22.5f, Car.FRwheel.steerAngle, 2);

@@ -61,7 +61,7 @@ public class PlayerCar : MonoBehaviour{
 		private float H;
 		public float youmen;
 		private float youmenBei;
-		private int speed;
+		private float speed;
 		private Vector3 speed0 = Vector3.zero;
 		public int carSpeed;
 		private int fanBei = 1;
@@ -1027,8 +1027,8 @@ public class PlayerCar : MonoBehaviour{
 				else if(liHeQiInt > 10 && liHeQiInt <= 95){
 					// A half-pressed clutch (11..95) in first or reverse blends drive in through
 					// the clutch position.
-					if(dang1) speed = (int)(1.1F-(liHeQiInt/100));
-					if(dang6) speed = (int)(-1 * (1.1F-(liHeQiInt/100)));
+					if(dang1) speed = 1.1F-(liHeQiInt/100F);
+					if(dang6) speed = -1 * (1.1F-(liHeQiInt/100F));
 				}else{
 					// Gear factors for motor torque: 1 for first, 10 for second, 20 for third, 30
 					// for fourth, 50 for fifth, and -1 for reverse.
@@ -1621,7 +1621,7 @@ public class PlayerCar : MonoBehaviour{
 		public void UpdateFriction(){
 			// Grip falls with speed and stays within 0.01..1. Every torque method divides it
 			// further.
-			moChaLi = 1 - carSpeed/100;
+			moChaLi = 1 - carSpeed/100F;
 			if(moChaLi > 1) moChaLi = 1;
 			if(moChaLi < 0.01F) moChaLi = 0.01F;
 		}
