@@ -44,7 +44,16 @@ public class TheoryTests
     [Fact]
     public void ExamHandsItselfInAtTimeOut()
     {
-        var play = new Play("11").Do("wait 2698");
+        var play = new Play("11").Do("wait 0.1");
+        var rand = Play.Get<Rand>();
+        rand.PdOrder[0] = 36;
+        rand.XzOrder[0] = 37;
+        play.Do("wait 0.1");
+        var sprites = Play.Get<Date4>().mySprite;
+        Assert.True(sprites[12].activeSelf);
+        play.Click("跳转\n按钮").Click("23").Do("wait 0.1");
+        Assert.Equal((true, false), (sprites[9].activeSelf, sprites[12].activeSelf));
+        play.Do("wait 2698");
         Assert.True(Result.@bool);
         play.Do("wait 2");
         Assert.False(Result.@bool);

@@ -705,22 +705,23 @@ public class Test4GUI : MonoBehaviour
 			MySprite(656,22);
 			MySprite(657,23);
 		}else{
-			// In the exam, sprites follow the shuffled position of specific bank questions. The
-			// first loop places them on pages 1-22 and the second on pages 23-44.
+			// In the exam, sprites follow the drawn position of specific questions, by their slot
+			// in the category tables (bank 113 is questionPD[36]). The first loop places them on
+			// the true/false pages 1-22 and the second on the single-choice pages 23-44.
 			for(int i=0;i<22;i++){//认图前后添加贴图，布局贴图数组
-				if(rand.XzOrder[i]==113)
+				if(rand.PdOrder[i]==36)
 					MySprite(i+1,12);
-				if(rand.XzOrder[i]==185)
+				if(rand.PdOrder[i]==64)
 					MySprite(i+1,15);
-				if(rand.XzOrder[i]==198)
+				if(rand.PdOrder[i]==73)
 					MySprite(i+1,16);
-				if(rand.XzOrder[i]==448)
+				if(rand.PdOrder[i]==290)
 					MySprite(i+1,18);
-				if(rand.XzOrder[i]==535)
+				if(rand.PdOrder[i]==322)
 					MySprite(i+1,20);
-				if(rand.XzOrder[i]==656)
+				if(rand.PdOrder[i]==374)
 					MySprite(i+1,22);
-				if(rand.XzOrder[i]==657)
+				if(rand.PdOrder[i]==375)
 					MySprite(i+1,23);
 			}
 			for(int i=0;i<22;i++){
@@ -740,21 +741,21 @@ public class Test4GUI : MonoBehaviour
 					MySprite(i+23,7);
 				if(rand.XzOrder[i]==8)
 					MySprite(i+23,8);
-				if(rand.XzOrder[i]==89)
+				if(rand.XzOrder[i]==37)
 					MySprite(i+23,9);
-				if(rand.XzOrder[i]==90)
+				if(rand.XzOrder[i]==38)
 					MySprite(i+23,10);
-				if(rand.XzOrder[i]==99)
+				if(rand.XzOrder[i]==45)
 					MySprite(i+23,11);
-				if(rand.XzOrder[i]==164)
+				if(rand.XzOrder[i]==70)
 					MySprite(i+23,13);
-				if(rand.XzOrder[i]==176)
+				if(rand.XzOrder[i]==75)
 					MySprite(i+23,14);
-				if(rand.XzOrder[i]==201)
+				if(rand.XzOrder[i]==88)
 					MySprite(i+23,17);
-				if(rand.XzOrder[i]==461)
+				if(rand.XzOrder[i]==125)
 					MySprite(i+23,19);
-				if(rand.XzOrder[i]==627)
+				if(rand.XzOrder[i]==196)
 					MySprite(i+23,21);
 			}
 		}
