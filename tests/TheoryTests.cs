@@ -46,8 +46,7 @@ public class TheoryTests
     {
         var play = new Play("11").Do("wait 0.1");
         var rand = Play.Get<Rand>();
-        rand.PdOrder[0] = 36;
-        rand.XzOrder[0] = 37;
+        for (int i = 0; i < 22; i++) { rand.PdOrder[i] = 36 + i; rand.XzOrder[i] = 37 + i; }
         play.Do("wait 0.1");
         var sprites = Play.Get<Date4>().mySprite;
         Assert.True(sprites[12].activeSelf);
