@@ -22,15 +22,14 @@ public class TestTime : MonoBehaviour
 	public virtual void TimeUpdate ()
 	{
 		// The remainder is computed before currentTime is refreshed, so the shown value lags one
-		// call behind. Negative values are clamped afterwards.
+		// call behind. Negative values are clamped before they are shown.
 		endTime = startTime - currentTime;
+		if(endTime<0)
+			endTime=0;
 		second = endTime % 60;
 		minute = endTime / 60;
 		
 		currentTime = Mathf.CeilToInt (Time.timeSinceLevelLoad); 
-		
-		if(endTime<0)
-			endTime=0;
 		
 		if (second < 10) {
 			printTime = ":0";
