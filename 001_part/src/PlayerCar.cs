@@ -1627,7 +1627,7 @@ public class PlayerCar : MonoBehaviour{
 		}
 		
 		public void PCwheel(){
-			if(rectPC.Contains(Input.mousePosition)){
+			if(rectPC.Contains(Input.mousePosition) || Event.current.type == EventType.MouseUp){
 				if(Event.current.type == EventType.MouseDown){
 					// Screen.height - mousePosition.y converts mouse coordinates (origin
 					// bottom-left) into GUI coordinates (origin top-left) before measuring against
