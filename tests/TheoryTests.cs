@@ -58,6 +58,8 @@ public class TheoryTests
         Assert.False(Result.@bool);
         Assert.Equal("0:00", GUI.Recorded.Find(d => d.rect.y == 438).text);
         Assert.Equal(Color.yellow, Colours.bColor[49]);
+        play.Click("重新\n开始");
+        Assert.Equal("loaded scene 11", play.Log.Last());
     }
 
     [Fact]
