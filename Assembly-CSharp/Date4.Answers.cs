@@ -1,4 +1,3 @@
-using Boo.Lang;
 using UnityEngine;
 
 public partial class Date4 : MonoBehaviour

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using System.Runtime.CompilerServices;
 
 [System.Serializable]
@@ -130,16 +129,16 @@ public class Test1GUI : UnityEngine.MonoBehaviour
                {
             	   UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)(this.Pos + 1024 * (page)),(float)0, (float)1024, (float)576), this.Backgrounds[0]);
                    UnityEngine.GUI.skin = this.smallSkin;
-                   UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 33),(float)23, (float)40, (float)40), Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , (page + 1)));
+                   UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 33),(float)23, (float)40, (float)40), "" + (page + 1));
                    UnityEngine.GUI.skin = this.redSkin;
                    // The score is shown only after submission, when result.@bool has become false.
-                   if(this.result.@bool == false) UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135) , 405, 40, 40), Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , this.result.number ));
-                   UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135), 500, 40,40), Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , this.result.result[page]));
+                   if(this.result.@bool == false) UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135) , 405, 40, 40), "" + this.result.number);
+                   UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135), 500, 40,40), "" + this.result.result[page]);
                    UnityEngine.GUI.skin = this.greenSkin;
                    // Correct answers show after submission, or in practice mode while hints are
                    // on.
-                   if (!this.result.@bool || (!this.isTest && this.display)) UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135), 468, 40, 40), Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , this.result.perfect[page]));
-                   if (this.isTest) UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135) , 438, 60 , 40), Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , this.testTime.myTime));
+                   if (!this.result.@bool || (!this.isTest && this.display)) UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135), 468, 40, 40), "" + this.result.perfect[page]);
+                   if (this.isTest) UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135) , 438, 60 , 40), "" + this.testTime.myTime);
                    UnityEngine.GUI.skin = this.skin2D;
                    if (this.isTest)
                    {
@@ -309,7 +308,7 @@ public class Test1GUI : UnityEngine.MonoBehaviour
                    // colour arrays must cover every number shown.
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , num)))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
                    {
                        this.CurrentIndex = (int)num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
@@ -329,7 +328,7 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , num)))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
                    {
                        this.CurrentIndex = (int)num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
@@ -349,7 +348,7 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , num)))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
                    {
                        this.CurrentIndex = (int)num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
@@ -369,7 +368,7 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , num)))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
                    {
                        this.CurrentIndex = (int)num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
@@ -389,7 +388,7 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , num)))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
                    {
                        this.CurrentIndex = (int)num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
@@ -409,7 +408,7 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , num)))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
                    {
                        this.CurrentIndex = (int)num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
@@ -429,7 +428,7 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , num)))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
                    {
                        this.CurrentIndex = (int)num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
@@ -449,7 +448,7 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , num)))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
                    {
                        this.CurrentIndex = (int)num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
@@ -469,7 +468,7 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , num)))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
                    {
                        this.CurrentIndex = (int)num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
@@ -491,7 +490,7 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-				   if (num <= this.max && UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty , num)))
+				   if (num <= this.max && UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
                    {
                        this.CurrentIndex = (int)num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
