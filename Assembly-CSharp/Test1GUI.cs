@@ -127,49 +127,49 @@ public class Test1GUI : UnityEngine.MonoBehaviour
            {
                if (this.CurrentIndex == page || this.CurrentIndex == (page + 1) || this.CurrentIndex == (page + 2))
                {
-            	   UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)(this.Pos + 1024 * (page)),(float)0, (float)1024, (float)576), this.Backgrounds[0]);
+            	   UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(this.Pos + 1024 * (page),0, 1024, 576), this.Backgrounds[0]);
                    UnityEngine.GUI.skin = this.smallSkin;
-                   UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 33),(float)23, (float)40, (float)40), "" + (page + 1));
+                   UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 33,23, 40, 40), "" + (page + 1));
                    UnityEngine.GUI.skin = this.redSkin;
                    // The score is shown only after submission, when result.@bool has become false.
-                   if(this.result.@bool == false) UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135) , 405, 40, 40), "" + this.result.number);
-                   UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135), 500, 40,40), "" + this.result.result[page]);
+                   if(this.result.@bool == false) UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 135 , 405, 40, 40), "" + this.result.number);
+                   UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 135, 500, 40,40), "" + this.result.result[page]);
                    UnityEngine.GUI.skin = this.greenSkin;
                    // Correct answers show after submission, or in practice mode while hints are
                    // on.
-                   if (!this.result.@bool || (!this.isTest && this.display)) UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135), 468, 40, 40), "" + this.result.perfect[page]);
-                   if (this.isTest) UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 135) , 438, 60 , 40), "" + this.testTime.myTime);
+                   if (!this.result.@bool || (!this.isTest && this.display)) UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 135, 468, 40, 40), "" + this.result.perfect[page]);
+                   if (this.isTest) UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 135 , 438, 60 , 40), "" + this.testTime.myTime);
                    UnityEngine.GUI.skin = this.skin2D;
                    if (this.isTest)
                    {
                        // In exam mode the first min pages are true/false and the rest
                        // multiple-choice. Index 0 is written for the inactive kind, so Test1 sees
                        // at most one nonzero index.
-                       if (this.CurrentIndex <= this.min) this.test.TrueFalseIndex = (int) this.rand.PdOrder[this.CurrentIndex - 1]; else this.test.TrueFalseIndex = 0;
-                       if (this.CurrentIndex <= this.max && this.CurrentIndex > this.min) this.test.ChoiceIndex = (int) this.rand.XzOrder[this.CurrentIndex - (this.min + 1)]; else this.test.ChoiceIndex = 0;
+                       if (this.CurrentIndex <= this.min) this.test.TrueFalseIndex = this.rand.PdOrder[this.CurrentIndex - 1]; else this.test.TrueFalseIndex = 0;
+                       if (this.CurrentIndex <= this.max && this.CurrentIndex > this.min) this.test.ChoiceIndex = this.rand.XzOrder[this.CurrentIndex - (this.min + 1)]; else this.test.ChoiceIndex = 0;
                        if (page < this.min)
                        {
      	                   // rand.PdOrder and rand.XzOrder hold the shuffled question order;
      	                   // choice pages index XzOrder from zero by subtracting min.
-     	                   UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 40), (float)30, (float)950, (float)80) , "\t\t "+ date.questionPD[rand.PdOrder[page]]);
-     	                   UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 40), (float)173, (float)950, (float)300) , date.answerPD[rand.PdOrder[page]]);
-        	               UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 490),(float)126,(float)512,(float)256), (UnityEngine.Texture) date.ImagePD[rand.PdOrder[page]]);
+     	                   UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 40, 30, 950, 80) , "\t\t "+ date.questionPD[rand.PdOrder[page]]);
+     	                   UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 40, 173, 950, 300) , date.answerPD[rand.PdOrder[page]]);
+        	               UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(this.Pos + 1024 * (page) + 490,126,512,256), date.ImagePD[rand.PdOrder[page]]);
                        }else{
-                	       UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 40), (float)30, (float)950, (float)80) , "\t\t "+ date.questionXZ[rand.XzOrder[page - min]]);
-                           UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 40), (float)173, (float)950, (float)300) , date.answerXZ[rand.XzOrder[page - min]]);
-                           UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 490),(float)126,(float)512,(float)256), (UnityEngine.Texture) date.ImageXZ[rand.XzOrder[page - min]]);
+                	       UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 40, 30, 950, 80) , "\t\t "+ date.questionXZ[rand.XzOrder[page - min]]);
+                           UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 40, 173, 950, 300) , date.answerXZ[rand.XzOrder[page - min]]);
+                           UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(this.Pos + 1024 * (page) + 490,126,512,256), date.ImageXZ[rand.XzOrder[page - min]]);
                        }
                    }else{
-                       this.test.QuestionNumber = (int)this.CurrentIndex;
+                       this.test.QuestionNumber = this.CurrentIndex;
                    	   // Practice data is indexed from 1, so page k shows entry k+1.
-                   	   UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 40), (float)30, (float)950, (float)80) , "\t\t "+ date.question[page + 1]);
-                	   UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 40), (float)173, (float)950, (float)300) , date.answer[page + 1]);
-                       UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 490),(float)126,(float)512,(float)256), (UnityEngine.Texture) date.Image[page + 1]);
+                   	   UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 40, 30, 950, 80) , "\t\t "+ date.question[page + 1]);
+                	   UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 40, 173, 950, 300) , date.answer[page + 1]);
+                       UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(this.Pos + 1024 * (page) + 490,126,512,256), date.Image[page + 1]);
                    }
-                   if (this.isTest && !this.result.@bool) UnityEngine.GUI.Label(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 270),(float)402,(float)500,(float)40) , "红色代表错误丨黄色代表未答丨绿色代表正确");
+                   if (this.isTest && !this.result.@bool) UnityEngine.GUI.Label(new UnityEngine.Rect(this.Pos + 1024 * (page) + 270,402,500,40) , "红色代表错误丨黄色代表未答丨绿色代表正确");
                    if (this.result.@bool && this.isTest)
                    {
-                       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 264) , (float)458, (float)60 , (float)60) , "现在\n交卷"))
+                       if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.Pos + 1024 * (page) + 264 , 458, 60 , 60) , "现在\n交卷"))
                        {
                            this.result.Count();
                        }
@@ -180,19 +180,19 @@ public class Test1GUI : UnityEngine.MonoBehaviour
                    {
                        // Restart reloads the level of the current mode: 9 for the exam here, 8 for
                        // practice below, matching the bottom menu.
-                       if(UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 264) , (float)458, (float)60 , (float)60) , "重新\n开始")) UnityEngine.Application.LoadLevel(9);
+                       if(UnityEngine.GUI.Button(new UnityEngine.Rect(this.Pos + 1024 * (page) + 264 , 458, 60 , 60) , "重新\n开始")) UnityEngine.Application.LoadLevel(9);
                    }
                    if (!this.isTest) {
-                   		if(UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 264) , (float)458, (float)60 , (float)60) , "重新\n开始")) UnityEngine.Application.LoadLevel(8);
+                   		if(UnityEngine.GUI.Button(new UnityEngine.Rect(this.Pos + 1024 * (page) + 264 , 458, 60 , 60) , "重新\n开始")) UnityEngine.Application.LoadLevel(8);
                    }
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 391) , (float)458, (float)60 , (float)60) , "跳转\n按钮")) this.isBigKey = true;
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 506) , (float)458, (float)60 , (float)60) , "显示\n提示"))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.Pos + 1024 * (page) + 391 , 458, 60 , 60) , "跳转\n按钮")) this.isBigKey = true;
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.Pos + 1024 * (page) + 506 , 458, 60 , 60) , "显示\n提示"))
                    {
                        if (!this.display) this.display = true; else this.display = false;
                    }
                    if (this.test.type == 1)
                    {
-                       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 812) , (float)458, (float)80 , (float)60) , "√"))
+                       if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.Pos + 1024 * (page) + 812 , 458, 80 , 60) , "√"))
                        {
                            // Answers are stored at CurrentIndex-1, not at page, so a press always
                            // records for the centred question even though the buttons are drawn on
@@ -202,7 +202,7 @@ public class Test1GUI : UnityEngine.MonoBehaviour
                            // Count.
                            if (!this.isTest) this.result.CountStudy(this.CurrentIndex - 1);
                        }
-                       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 902) , (float)458, (float)80 , (float)60) , "×"))
+                       if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.Pos + 1024 * (page) + 902 , 458, 80 , 60) , "×"))
                        {
                            this.result.result[this.CurrentIndex - 1] = "×";
                            if (!this.isTest) this.result.CountStudy(this.CurrentIndex - 1);
@@ -210,22 +210,22 @@ public class Test1GUI : UnityEngine.MonoBehaviour
                    }
                    if (this.test.type == 2)
                    {
-                       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 632) , (float)458, (float)80 , (float)60) , "A"))
+                       if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.Pos + 1024 * (page) + 632 , 458, 80 , 60) , "A"))
                        {
                            this.result.result[this.CurrentIndex - 1] = "A";
                            if (!this.isTest) this.result.CountStudy(this.CurrentIndex - 1);
                        }
-                       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 722) , (float)458, (float)80 , (float)60) , "B"))
+                       if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.Pos + 1024 * (page) + 722 , 458, 80 , 60) , "B"))
                        {
                            this.result.result[this.CurrentIndex - 1] = "B";
                            if (!this.isTest) this.result.CountStudy(this.CurrentIndex - 1);
                        }
-                       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 812) , (float)458, (float)80 , (float)60) , "C"))
+                       if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.Pos + 1024 * (page) + 812 , 458, 80 , 60) , "C"))
                        {
                            this.result.result[this.CurrentIndex - 1] = "C";
                            if (!this.isTest) this.result.CountStudy(this.CurrentIndex - 1);
                        }
-                       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.Pos + 1024 * (page) + 902) , (float)458, (float)80 , (float)60) , "D"))
+                       if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.Pos + 1024 * (page) + 902 , 458, 80 , 60) , "D"))
                        {
                            this.result.result[this.CurrentIndex - 1] = "D";
                            if (!this.isTest) this.result.CountStudy(this.CurrentIndex - 1);
@@ -236,9 +236,9 @@ public class Test1GUI : UnityEngine.MonoBehaviour
            // The hint text is cleared while the strip is between pages so a stale hint never shows
            // over the wrong question.
            if (this.Pos != -1024 * (this.CurrentIndex - 1)) this.test.myString = "";
-	       if (!this.isTest && this.display) UnityEngine.GUI.Label(new UnityEngine.Rect(270,(float)402,(float)500,(float)40) , this.test.myString);
+	       if (!this.isTest && this.display) UnityEngine.GUI.Label(new UnityEngine.Rect(270,402,500,40) , this.test.myString);
        }else{
-           UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)0,(float)0,(float)1024,(float)576), this.Backgrounds[1]);
+           UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0,0,1024,576), this.Backgrounds[1]);
            this.BigKey();
        }
        UnityEngine.GUI.skin = this.button2D;
@@ -251,38 +251,38 @@ public class Test1GUI : UnityEngine.MonoBehaviour
    /// </summary>
    public virtual void  MyBigButton()
    {
-       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)140,(float)548,(float)85,(float)26) , (string) "科目1练习"))
+       if (UnityEngine.GUI.Button(new UnityEngine.Rect(140,548,85,26) , "科目1练习"))
        {
            UnityEngine.Application.LoadLevel(8);
        }
-       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)240,(float)548,(float)85,(float)26) , (string) "科目1考试"))
+       if (UnityEngine.GUI.Button(new UnityEngine.Rect(240,548,85,26) , "科目1考试"))
        {
            UnityEngine.Application.LoadLevel(9);
        }
-       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)340,(float)548,(float)85,(float)26) , (string) "科目4练习"))
+       if (UnityEngine.GUI.Button(new UnityEngine.Rect(340,548,85,26) , "科目4练习"))
        {
            UnityEngine.Application.LoadLevel(10);
        }
-       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)440,(float)548,(float)85,(float)26) , (string) "科目4考试"))
+       if (UnityEngine.GUI.Button(new UnityEngine.Rect(440,548,85,26) , "科目4考试"))
        {
            UnityEngine.Application.LoadLevel(11);
        }
-       if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)760,(float)548,(float)50,(float)26) , (string) "返回"))
+       if (UnityEngine.GUI.Button(new UnityEngine.Rect(760,548,50,26) , "返回"))
        {
            UnityEngine.Application.LoadLevel(1);
        }
-	   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)830,(float)548,(float)50,(float)26) , (string) "退出"))
+	   if (UnityEngine.GUI.Button(new UnityEngine.Rect(830,548,50,26) , "退出"))
        {
            this.isQuit = true;
        }
        if (this.isQuit)
        {
-           UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)0,(float)0,1024,576),this.imageQuit);
-           if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)412,(float)300,(float)100,(float)30), (string) "确认"))
+           UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0,0,1024,576),this.imageQuit);
+           if (UnityEngine.GUI.Button(new UnityEngine.Rect(412,300,100,30), "确认"))
            {
                UnityEngine.Application.Quit();
            }
-           if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)512,(float)300,(float)100,(float)30), (string) "取消"))
+           if (UnityEngine.GUI.Button(new UnityEngine.Rect(512,300,100,30), "取消"))
            {
                this.isQuit = false;
            }
@@ -308,9 +308,9 @@ public class Test1GUI : UnityEngine.MonoBehaviour
                    // colour arrays must cover every number shown.
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.GridOriginX + this.GridCellWidth * (column - 1),this.GridOriginY + this.GridCellHeight * (row),this.GridCellWidth,this.GridCellHeight) , "" + num))
                    {
-                       this.CurrentIndex = (int)num;
+                       this.CurrentIndex = num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
                        this.isBigKey = false;
                    }
@@ -328,9 +328,9 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.GridOriginX + this.GridCellWidth * (column - 1),this.GridOriginY + this.GridCellHeight * (row),this.GridCellWidth,this.GridCellHeight) , "" + num))
                    {
-                       this.CurrentIndex = (int)num;
+                       this.CurrentIndex = num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
                        this.isBigKey = false;
                    }
@@ -348,9 +348,9 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.GridOriginX + this.GridCellWidth * (column - 1),this.GridOriginY + this.GridCellHeight * (row),this.GridCellWidth,this.GridCellHeight) , "" + num))
                    {
-                       this.CurrentIndex = (int)num;
+                       this.CurrentIndex = num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
                        this.isBigKey = false;
                    }
@@ -368,9 +368,9 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.GridOriginX + this.GridCellWidth * (column - 1),this.GridOriginY + this.GridCellHeight * (row),this.GridCellWidth,this.GridCellHeight) , "" + num))
                    {
-                       this.CurrentIndex = (int)num;
+                       this.CurrentIndex = num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
                        this.isBigKey = false;
                    }
@@ -388,9 +388,9 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.GridOriginX + this.GridCellWidth * (column - 1),this.GridOriginY + this.GridCellHeight * (row),this.GridCellWidth,this.GridCellHeight) , "" + num))
                    {
-                       this.CurrentIndex = (int)num;
+                       this.CurrentIndex = num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
                        this.isBigKey = false;
                    }
@@ -408,9 +408,9 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.GridOriginX + this.GridCellWidth * (column - 1),this.GridOriginY + this.GridCellHeight * (row),this.GridCellWidth,this.GridCellHeight) , "" + num))
                    {
-                       this.CurrentIndex = (int)num;
+                       this.CurrentIndex = num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
                        this.isBigKey = false;
                    }
@@ -428,9 +428,9 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.GridOriginX + this.GridCellWidth * (column - 1),this.GridOriginY + this.GridCellHeight * (row),this.GridCellWidth,this.GridCellHeight) , "" + num))
                    {
-                       this.CurrentIndex = (int)num;
+                       this.CurrentIndex = num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
                        this.isBigKey = false;
                    }
@@ -448,9 +448,9 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.GridOriginX + this.GridCellWidth * (column - 1),this.GridOriginY + this.GridCellHeight * (row),this.GridCellWidth,this.GridCellHeight) , "" + num))
                    {
-                       this.CurrentIndex = (int)num;
+                       this.CurrentIndex = num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
                        this.isBigKey = false;
                    }
@@ -468,9 +468,9 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-                   if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
+                   if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.GridOriginX + this.GridCellWidth * (column - 1),this.GridOriginY + this.GridCellHeight * (row),this.GridCellWidth,this.GridCellHeight) , "" + num))
                    {
-                       this.CurrentIndex = (int)num;
+                       this.CurrentIndex = num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
                        this.isBigKey = false;
                    }
@@ -490,9 +490,9 @@ public class Test1GUI : UnityEngine.MonoBehaviour
         	       num ++;
                    UnityEngine.GUI.contentColor = this.buttonColor.tColor[num - 1];
                    UnityEngine.GUI.backgroundColor = this.buttonColor.bColor[num - 1];
-				   if (num <= this.max && UnityEngine.GUI.Button(new UnityEngine.Rect((float)(this.GridOriginX + this.GridCellWidth * (column - 1)),(float)(this.GridOriginY + this.GridCellHeight * (row)),(float)this.GridCellWidth,(float)this.GridCellHeight) , "" + num))
+				   if (num <= this.max && UnityEngine.GUI.Button(new UnityEngine.Rect(this.GridOriginX + this.GridCellWidth * (column - 1),this.GridOriginY + this.GridCellHeight * (row),this.GridCellWidth,this.GridCellHeight) , "" + num))
                    {
-                       this.CurrentIndex = (int)num;
+                       this.CurrentIndex = num;
                        this.Pos = -1024 * (this.CurrentIndex - 1);
                        this.isBigKey = false;
                    }
@@ -509,11 +509,10 @@ public class Test1GUI : UnityEngine.MonoBehaviour
    {
        if (this.result.@bool && this.isTest)
        {
-           for (int index = 0; index < ((System.Array)this.result.result).Length; index ++)
+           for (int index = 0; index < this.result.result.Length; index ++)
            {
                if (this.result.result[index] != ""){
-				    ref UnityEngine.Color item = ref this.buttonColor.bColor[index];
-					item = UnityEngine.Color.blue; }
+					this.buttonColor.bColor[index] = UnityEngine.Color.blue; }
            }
        }
    }
@@ -526,14 +525,12 @@ public class Test1GUI : UnityEngine.MonoBehaviour
    {
        if (this.result.@bool)
        {
-           for (int index = 0; index < ((System.Array)this.buttonColor.tColor).Length; index ++)
+           for (int index = 0; index < this.buttonColor.tColor.Length; index ++)
            {
                if (this.CurrentIndex == (index + 1)) {
-				    ref UnityEngine.Color item = ref this.buttonColor.tColor[index];
-					item = UnityEngine.Color.black; }
+					this.buttonColor.tColor[index] = UnityEngine.Color.black; }
                else {
-					ref UnityEngine.Color item2 = ref this.buttonColor.tColor[index];
-					item2 = UnityEngine.Color.white; }
+					this.buttonColor.tColor[index] = UnityEngine.Color.white; }
            }
        }
    }
@@ -556,15 +553,15 @@ public class Test1GUI : UnityEngine.MonoBehaviour
                this.MouseB = this.MouseA;
                // PosTemp records the offset at press time so each drag frame sets Pos absolutely
                // from it instead of accumulating deltas.
-               this.PosTemp = (int)this.Pos;
+               this.PosTemp = this.Pos;
            }
            if (UnityEngine.Event.current.type == UnityEngine.EventType.MouseDrag)
            {
                this.MouseB = (int)UnityEngine.Event.current.mousePosition.x;
                // Dragging left is ignored on the last page and dragging right on the first, so the
                // strip cannot be pulled past either end.
-               if (this.MouseB < this.MouseA && this.CurrentIndex < this.max) this.Pos = (int) (this.MouseB - this.MouseA + this.PosTemp);
-               if (this.MouseB > this.MouseA && this.CurrentIndex > 1) this.Pos = (int) (this.MouseB - this.MouseA + this.PosTemp);
+               if (this.MouseB < this.MouseA && this.CurrentIndex < this.max) this.Pos = this.MouseB - this.MouseA + this.PosTemp;
+               if (this.MouseB > this.MouseA && this.CurrentIndex > 1) this.Pos = this.MouseB - this.MouseA + this.PosTemp;
            }
            // Releasing the pointer hands control to the settling animation; IsDown stays false
            // until Pos lands exactly on a page boundary.
@@ -582,30 +579,30 @@ public class Test1GUI : UnityEngine.MonoBehaviour
                    // Pos -1024; from -1800 the first step is (-1024 + 1800) / 10 = 77.
                    if (this.Pos < (-1024 * (this.CurrentIndex - 1 - 1) - 256))
                    {
-                       this.autoSpeed = (int) ((-1024 * (this.CurrentIndex - 1 - 1) - this.Pos) / 10);
+                       this.autoSpeed = (-1024 * (this.CurrentIndex - 1 - 1) - this.Pos) / 10;
                        // addMiao is the earliest time of the next step, so the animation speed is
                        // independent of how often OnGUI runs.
                        if (!(UnityEngine.Time.time <= this.addMiao))
                        {
                            this.addMiao = UnityEngine.Time.time + 0.02F;
-                           this.Pos = (int) (this.Pos + this.autoSpeed);
+                           this.Pos = this.Pos + this.autoSpeed;
                        }
                    } else if (this.Pos < (-1024*(this.CurrentIndex - 1 - 1))){
 				       // Integer division truncates; once the gap is 1 the step is 0, and the snap
 				       // lines below finish the move.
-				       this.autoSpeed = (int) ((-1024 * (this.CurrentIndex - 1 - 1) - this.Pos) / 2);
+				       this.autoSpeed = (-1024 * (this.CurrentIndex - 1 - 1) - this.Pos) / 2;
 				       if (!(UnityEngine.Time.time <= this.addMiao))
 				       {
 			               this.addMiao = UnityEngine.Time.time + 0.01F;
-			               this.Pos = (int) (this.Pos + this.autoSpeed);
+			               this.Pos = this.Pos + this.autoSpeed;
 				       }
                    }
                } else if ((this.MouseB - this.MouseA) > 0) {
-                   this.autoSpeed = (int) ((-1024*(this.CurrentIndex - 1) - this.Pos) / 2);
+                   this.autoSpeed = (-1024*(this.CurrentIndex - 1) - this.Pos) / 2;
 			       if (!(UnityEngine.Time.time <= this.addMiao))
 			       {
                        this.addMiao = UnityEngine.Time.time + 0.01F;
-                       this.Pos = (int) (this.Pos + this.autoSpeed);
+                       this.Pos = this.Pos + this.autoSpeed;
 			       }
                }
            }
@@ -613,36 +610,36 @@ public class Test1GUI : UnityEngine.MonoBehaviour
            {
                if ((this.MouseA - this.MouseB) > 100) {
                    if (this.Pos > (-1024 * this.CurrentIndex + 256)){
-                       this.autoSpeed = (int) ((1024 * this.CurrentIndex + this.Pos) / 10);
+                       this.autoSpeed = (1024 * this.CurrentIndex + this.Pos) / 10;
 				       if (!(UnityEngine.Time.time <= this.addMiao))
 				       {
 					       this.addMiao = UnityEngine.Time.time + 0.02F;
-					       this.Pos = (int) (this.Pos - this.autoSpeed);
+					       this.Pos = this.Pos - this.autoSpeed;
 				       }
                    } else if (this.Pos > (-1024 * this.CurrentIndex)){
-					   this.autoSpeed = (int) ((1024 * this.CurrentIndex + this.Pos) / 2);
+					   this.autoSpeed = (1024 * this.CurrentIndex + this.Pos) / 2;
 					   if (!(UnityEngine.Time.time <= this.addMiao))
 					   {
 						   this.addMiao = UnityEngine.Time.time + 0.01F;
-						   this.Pos = (int) (this.Pos - this.autoSpeed);
+						   this.Pos = this.Pos - this.autoSpeed;
 					   }
                    }
                } else if ((this.MouseA - this.MouseB) > 0) {
-                   this.autoSpeed = (int) ((1024*(this.CurrentIndex - 1) + this.Pos) / 2);
+                   this.autoSpeed = (1024*(this.CurrentIndex - 1) + this.Pos) / 2;
 				   if (!(UnityEngine.Time.time <= this.addMiao))
 				   {
 					   this.addMiao = UnityEngine.Time.time + 0.01F;
-					   this.Pos = (int) (this.Pos - this.autoSpeed);
+					   this.Pos = this.Pos - this.autoSpeed;
 				   }
                }
            }
            // Any Pos within 1 px of a boundary is forced onto it, because halving with truncation
            // can stall one pixel short. The current-page check runs first and again last so it
            // wins when ranges meet.
-           if (this.Pos > (-1024 * (this.CurrentIndex - 1) - 2) && this.Pos < (-1024 * (this.CurrentIndex - 1) + 2)) this.Pos = (int) (-1024*(this.CurrentIndex - 1)); 
-           if (this.Pos > (-1024 * (this.CurrentIndex - 2) - 2) && this.Pos < (-1024 * (this.CurrentIndex - 2) + 2)) this.Pos = (int) (-1024*(this.CurrentIndex - 2)); 
-           if (this.Pos > (-1024 * this.CurrentIndex - 2) && this.Pos < (-1024 * this.CurrentIndex + 2)) this.Pos = (int) (-1024*this.CurrentIndex);
-           if (this.Pos > (-1024 * (this.CurrentIndex - 1) - 2) && this.Pos < (-1024 * (this.CurrentIndex - 1) + 2)) this.Pos = (int) (-1024*(this.CurrentIndex - 1)); 
+           if (this.Pos > (-1024 * (this.CurrentIndex - 1) - 2) && this.Pos < (-1024 * (this.CurrentIndex - 1) + 2)) this.Pos = -1024*(this.CurrentIndex - 1); 
+           if (this.Pos > (-1024 * (this.CurrentIndex - 2) - 2) && this.Pos < (-1024 * (this.CurrentIndex - 2) + 2)) this.Pos = -1024*(this.CurrentIndex - 2); 
+           if (this.Pos > (-1024 * this.CurrentIndex - 2) && this.Pos < (-1024 * this.CurrentIndex + 2)) this.Pos = -1024*this.CurrentIndex;
+           if (this.Pos > (-1024 * (this.CurrentIndex - 1) - 2) && this.Pos < (-1024 * (this.CurrentIndex - 1) + 2)) this.Pos = -1024*(this.CurrentIndex - 1); 
            // Landing one page further along means the swipe completed; the index change is applied
            // below, after all boundary checks for this call.
            if (this.Pos == -1024 * (this.CurrentIndex))
