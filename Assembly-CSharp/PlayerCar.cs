@@ -187,45 +187,38 @@ public class PlayerCar : MonoBehaviour{
 			if(PlayerPrefs.HasKey("PiFu")) pifuInt = PlayerPrefs.GetInt("PiFu");	
 			// Seat position is restored one axis at a time, so a partial save still applies.
 			if(PlayerPrefs.HasKey("MyZWx")){
-				float myX = PlayerPrefs.GetFloat("MyZWx");
 				Vector3 tempXX = camera1.transform.localPosition;
-				tempXX.x = myX;
+				tempXX.x = PlayerPrefs.GetFloat("MyZWx");
 				camera1.transform.localPosition = tempXX;
 			}
 			if(PlayerPrefs.HasKey("MyZWy")){
-				float myY = PlayerPrefs.GetFloat("MyZWy");
 				Vector3 tempYY = camera1.transform.localPosition;
-				tempYY.y = myY;
+				tempYY.y = PlayerPrefs.GetFloat("MyZWy");
 				camera1.transform.localPosition = tempYY;
 			}
 			if(PlayerPrefs.HasKey("MyZWz")){
-				float myZ = PlayerPrefs.GetFloat("MyZWz");
 				Vector3 tempZZ = camera1.transform.localPosition;
-				tempZZ.z = myZ;
+				tempZZ.z = PlayerPrefs.GetFloat("MyZWz");
 				camera1.transform.localPosition = tempZZ;
 			}
 			if(PlayerPrefs.HasKey("LMyDCJx")){
-				float myX = PlayerPrefs.GetFloat("LMyDCJx");
 				Vector3 tempXX = cameraL.transform.localEulerAngles;
-				tempXX.x = myX;
+				tempXX.x = PlayerPrefs.GetFloat("LMyDCJx");
 				cameraL.transform.localEulerAngles = tempXX;
 			}
 			if(PlayerPrefs.HasKey("LMyDCJy")){
-				float myY = PlayerPrefs.GetFloat("LMyDCJy");
 				Vector3 tempYY = cameraL.transform.localEulerAngles;
-				tempYY.y = myY;
+				tempYY.y = PlayerPrefs.GetFloat("LMyDCJy");
 				cameraL.transform.localEulerAngles = tempYY;
 			}
 			if(PlayerPrefs.HasKey("RMyDCJx")){
-				float myX = PlayerPrefs.GetFloat("RMyDCJx");
 				Vector3 tempXX = cameraR.transform.localEulerAngles;
-				tempXX.x = myX;
+				tempXX.x = PlayerPrefs.GetFloat("RMyDCJx");
 				cameraR.transform.localEulerAngles = tempXX;
 			}
 			if(PlayerPrefs.HasKey("RMyDCJy")){
-				float myY = PlayerPrefs.GetFloat("RMyDCJy");
 				Vector3 tempYY = cameraR.transform.localEulerAngles;
-				tempYY.y = myY;
+				tempYY.y = PlayerPrefs.GetFloat("RMyDCJy");
 				cameraR.transform.localEulerAngles = tempYY;
 			}
 			// B is the front track and H the wheelbase, used by the Ackermann steering in
@@ -253,11 +246,10 @@ public class PlayerCar : MonoBehaviour{
 		}
 
 		public void OnGUI(){
-			bool dd = true;
 			GUI.skin = mySkin;
 			GUI.depth = 1;
 			Set();
-			if(camera1.activeSelf == dd){
+			if(camera1.activeSelf){
 				GUI.DrawTexture(new Rect(0,0,1024,576),mainImage[0]);
 				GUI.DrawTexture(new Rect(587,107,128,64),carTest[carTestInt]);
 				// The first press leaves exam mode for free practice. A press while already free
@@ -274,7 +266,7 @@ public class PlayerCar : MonoBehaviour{
 				if(isPC && isWin && isTest) GUI.DrawTexture(new Rect(700,300,256,64),imageWin);
 				if(!isPC && isWin && isTest) GUI.DrawTexture(new Rect(500,300,256,64),imageWin);
 			}
-			if(camera3.activeSelf == dd || cameraPlay.activeSelf == dd) GUI.DrawTexture(new Rect(0,0,1024,576),mainImage[1]);
+			if(camera3.activeSelf || cameraPlay.activeSelf) GUI.DrawTexture(new Rect(0,0,1024,576),mainImage[1]);
 			if(!isPC){
 				GUI.DrawTexture(new Rect(800,400,128,128),youMenShaChe[shacheInt]);
 				GUI.DrawTexture(new Rect(918,380,128,128),youMenShaChe[youmenInt]);		
@@ -362,7 +354,6 @@ public class PlayerCar : MonoBehaviour{
 		}
 		
 		public void HandleTouchInput(){
-			bool dd = true;
 			for(int i=0;i < Input.touchCount;i++){
 				if(rectLB.Contains(Input.GetTouch(i).position)){
 					if(Input.touchCount > 0) if(Input.GetTouch(i).phase == TouchPhase.Began) laba = true;
@@ -396,13 +387,13 @@ public class PlayerCar : MonoBehaviour{
 				}
 				if(rectSJ.Contains(Input.GetTouch(i).position)){
 					if(Input.touchCount > 0) if(Input.GetTouch(i).phase == TouchPhase.Began){
-						if(camera1.activeSelf == dd) camera1.SetActive(false);
+						if(camera1.activeSelf) camera1.SetActive(false);
 						else camera1.SetActive(true);
-						if(camera2.activeSelf == dd) camera2.SetActive(false);
+						if(camera2.activeSelf) camera2.SetActive(false);
 						else camera2.SetActive(true);
-						if(isTest) if(camera3.activeSelf == dd) camera3.SetActive(false);
+						if(isTest) if(camera3.activeSelf) camera3.SetActive(false);
 						           else camera3.SetActive(true);
-						else if(cameraPlay.activeSelf == dd) cameraPlay.SetActive(false);
+						else if(cameraPlay.activeSelf) cameraPlay.SetActive(false);
 						else cameraPlay.SetActive(true);
 					}
 				}
@@ -542,29 +533,28 @@ public class PlayerCar : MonoBehaviour{
 		}
 
 		public void InputCamera(){
-			bool dd = true;
 			if(joystick){
 				// laba27 makes the camera toggle fire once per press of USB button 27.
 				if(GetJoyStatus(27) == 1 && !laba27){
-					if(camera1.activeSelf == dd) camera1.SetActive(false);
+					if(camera1.activeSelf) camera1.SetActive(false);
 					else camera1.SetActive(true);
-					if(camera2.activeSelf == dd) camera2.SetActive(false);
+					if(camera2.activeSelf) camera2.SetActive(false);
 					else camera2.SetActive(true);
-					if(isTest) if(camera3.activeSelf == dd) camera3.SetActive(false);
+					if(isTest) if(camera3.activeSelf) camera3.SetActive(false);
 					           else camera3.SetActive(true);
-					else if(cameraPlay.activeSelf == dd) cameraPlay.SetActive(false);
+					else if(cameraPlay.activeSelf) cameraPlay.SetActive(false);
 					else cameraPlay.SetActive(true);
 					laba27 = true;
 				}
 				if(GetJoyStatus(27) == 0) laba27 = false;
 			}else if(Input.GetKeyDown(KeyCode.Tab)){
-				if(camera1.activeSelf == dd) camera1.SetActive(false);
+				if(camera1.activeSelf) camera1.SetActive(false);
 				else camera1.SetActive(true);
-				if(camera2.activeSelf == dd) camera2.SetActive(false);
+				if(camera2.activeSelf) camera2.SetActive(false);
 				else camera2.SetActive(true);
-				if(isTest) if(camera3.activeSelf == dd) camera3.SetActive(false);
+				if(isTest) if(camera3.activeSelf) camera3.SetActive(false);
 				           else camera3.SetActive(true);
-				else if(cameraPlay.activeSelf == dd) cameraPlay.SetActive(false);
+				else if(cameraPlay.activeSelf) cameraPlay.SetActive(false);
 				else cameraPlay.SetActive(true);
 			}
 		}
@@ -577,16 +567,14 @@ public class PlayerCar : MonoBehaviour{
 				angle = Input.GetAxis("FangXiangPan")*540/floatFXP;
 				// The wheel mesh turns ten times the road-wheel angle, in the opposite sign to
 				// match its local axis.
-				float tempX = angle * -10;
 				Vector3 tempZZ = wheel.localEulerAngles;
-					tempZZ.z = tempX;
+					tempZZ.z = angle * -10;
 				wheel.localEulerAngles = tempZZ;
 			}else {
 				angle = rotAngle/floatFXP;
-				float tempR = angle * -10;
-				Vector3 tempRR = wheel.localEulerAngles;
-					tempRR.z = tempR;					
-				wheel.localEulerAngles = tempRR;
+				Vector3 tempZZ = wheel.localEulerAngles;
+					tempZZ.z = angle * -10;					
+				wheel.localEulerAngles = tempZZ;
 			}
 		}
 
@@ -601,7 +589,6 @@ public class PlayerCar : MonoBehaviour{
 		}
 
 		public void InputMirror(){
-			bool dd = true;
 			if(camera1) if(isPC){
 				// Head turn myEye is clamped to plus or minus 200. When released it recentres 5
 				// per frame, while a held key moves it only 2 per frame.
@@ -657,19 +644,17 @@ public class PlayerCar : MonoBehaviour{
 				// With gyro on, device tilt accumulates into the yaw. It is clamped to plus or
 				// minus 40 before this frame's tilt is added.
 				tempEye += Input.acceleration.x * 5;
-				float tempx = tempEye;
 				Vector3 tempYY = camera1.transform.localEulerAngles;
-					tempYY.y = tempx;
+					tempYY.y = tempEye;
 				camera1.transform.localEulerAngles = tempYY;
 			}else{
 				// Camera yaw is -myEye/5, giving up to plus or minus 40 degrees, eased with
 				// LerpAngle so it does not snap.
-				float tempy = Mathf.LerpAngle(camera1.transform.localEulerAngles.y,-myEye/5,10 * Time.deltaTime);
-				Vector3 tempX = camera1.transform.localEulerAngles;
-					tempX.y = tempy;
-				camera1.transform.localEulerAngles = tempX;
+				Vector3 tempYY = camera1.transform.localEulerAngles;
+					tempYY.y = Mathf.LerpAngle(camera1.transform.localEulerAngles.y,-myEye/5,10 * Time.deltaTime);
+				camera1.transform.localEulerAngles = tempYY;
 			}
-			if(camera1.activeSelf == dd){
+			if(camera1.activeSelf){
 				mR.SetActive(true);
 				mL.SetActive(true);
 			}else {
@@ -1264,38 +1249,30 @@ public class PlayerCar : MonoBehaviour{
 			// wheels.
 			BLwheel.brakeTorque = rigidbody.mass * 0.1F;		
 			BRwheel.brakeTorque = rigidbody.mass * 0.1F;	
-			float tempX = moChaLi;
-			WheelFrictionCurve tempR = FLwheel.sidewaysFriction;
-				tempR.stiffness = tempX;
-			FLwheel.sidewaysFriction = tempR;
-			float tempY = moChaLi;
-			WheelFrictionCurve tempL = FRwheel.sidewaysFriction;
-				tempL.stiffness = tempY;
-			FRwheel.sidewaysFriction = tempL;
-			float tempZ = moChaLi;
-			WheelFrictionCurve tempH = BLwheel.sidewaysFriction;
-				tempH.stiffness = tempZ;
-			BLwheel.sidewaysFriction = tempH;
-			float tempQ = moChaLi;
-			WheelFrictionCurve tempS = BRwheel.sidewaysFriction;
-				tempS.stiffness = tempQ;
-			BRwheel.sidewaysFriction = tempS;
-			float tempR1 = moChaLi;
-			WheelFrictionCurve tempA = FLwheel.forwardFriction;
-				tempA.stiffness = tempR1;
-			FLwheel.forwardFriction = tempA;
-			float tempS1 = moChaLi;
-			WheelFrictionCurve tempD = FRwheel.forwardFriction;
-				tempD.stiffness = tempS1;
-			FRwheel.forwardFriction = tempD;
-			float tempT1 = moChaLi;
-			WheelFrictionCurve tempF = BLwheel.forwardFriction;
-				tempF.stiffness = tempT1;
-			BLwheel.forwardFriction = tempF;
-			float tempU1 = moChaLi;
-			WheelFrictionCurve tempG = BRwheel.forwardFriction;
-				tempG.stiffness = tempU1;
-			BRwheel.forwardFriction = tempG;	
+			WheelFrictionCurve sideFL = FLwheel.sidewaysFriction;
+				sideFL.stiffness = moChaLi;
+			FLwheel.sidewaysFriction = sideFL;
+			WheelFrictionCurve sideFR = FRwheel.sidewaysFriction;
+				sideFR.stiffness = moChaLi;
+			FRwheel.sidewaysFriction = sideFR;
+			WheelFrictionCurve sideBL = BLwheel.sidewaysFriction;
+				sideBL.stiffness = moChaLi;
+			BLwheel.sidewaysFriction = sideBL;
+			WheelFrictionCurve sideBR = BRwheel.sidewaysFriction;
+				sideBR.stiffness = moChaLi;
+			BRwheel.sidewaysFriction = sideBR;
+			WheelFrictionCurve forwardFL = FLwheel.forwardFriction;
+				forwardFL.stiffness = moChaLi;
+			FLwheel.forwardFriction = forwardFL;
+			WheelFrictionCurve forwardFR = FRwheel.forwardFriction;
+				forwardFR.stiffness = moChaLi;
+			FRwheel.forwardFriction = forwardFR;
+			WheelFrictionCurve forwardBL = BLwheel.forwardFriction;
+				forwardBL.stiffness = moChaLi;
+			BLwheel.forwardFriction = forwardBL;
+			WheelFrictionCurve forwardBR = BRwheel.forwardFriction;
+				forwardBR.stiffness = moChaLi;
+			BRwheel.forwardFriction = forwardBR;	
 		}
 		
 		public void ApplyDrift(){
@@ -1307,38 +1284,30 @@ public class PlayerCar : MonoBehaviour{
 			FRwheel.brakeTorque = rigidbody.mass * 0.05F;	             
 			BLwheel.brakeTorque = rigidbody.mass * 0.05F;		
 			BRwheel.brakeTorque = rigidbody.mass * 0.05F;
-			float tempX = moChaLi/10;
-			WheelFrictionCurve tempR = FLwheel.sidewaysFriction;
-				tempR.stiffness = tempX;
-			FLwheel.sidewaysFriction = tempR;	             
-			float tempY = moChaLi/10;
-			WheelFrictionCurve tempL = FRwheel.sidewaysFriction;
-				tempL.stiffness = tempY;
-			FRwheel.sidewaysFriction = tempL;	             
-			float tempZ = moChaLi/20;
-			WheelFrictionCurve tempH = BLwheel.sidewaysFriction;
-				tempH.stiffness = tempZ;
-			BLwheel.sidewaysFriction = tempH;		
-			float tempQ = moChaLi/20;
-			WheelFrictionCurve tempS = BRwheel.sidewaysFriction;
-				tempS.stiffness = tempQ;
-			BRwheel.sidewaysFriction = tempS;
-			float tempR1 = moChaLi/10;
-			WheelFrictionCurve tempA = FLwheel.forwardFriction;
-				tempA.stiffness = tempR1;
-			FLwheel.forwardFriction = tempA;	          
-			float tempS1 = moChaLi/10;
-			WheelFrictionCurve tempD = FRwheel.forwardFriction;
-				tempD.stiffness = tempS1;
-			FRwheel.forwardFriction = tempD;	             
-			float tempT1 = moChaLi/20;
-			WheelFrictionCurve tempF = BLwheel.forwardFriction;
-				tempF.stiffness = tempT1;
-			BLwheel.forwardFriction = tempF;	
-			float tempU1 = moChaLi/20;
-			WheelFrictionCurve tempG = BRwheel.forwardFriction;
-				tempG.stiffness = tempU1;
-			BRwheel.forwardFriction = tempG;
+			WheelFrictionCurve sideFL = FLwheel.sidewaysFriction;
+				sideFL.stiffness = moChaLi/10;
+			FLwheel.sidewaysFriction = sideFL;	             
+			WheelFrictionCurve sideFR = FRwheel.sidewaysFriction;
+				sideFR.stiffness = moChaLi/10;
+			FRwheel.sidewaysFriction = sideFR;	             
+			WheelFrictionCurve sideBL = BLwheel.sidewaysFriction;
+				sideBL.stiffness = moChaLi/20;
+			BLwheel.sidewaysFriction = sideBL;		
+			WheelFrictionCurve sideBR = BRwheel.sidewaysFriction;
+				sideBR.stiffness = moChaLi/20;
+			BRwheel.sidewaysFriction = sideBR;
+			WheelFrictionCurve forwardFL = FLwheel.forwardFriction;
+				forwardFL.stiffness = moChaLi/10;
+			FLwheel.forwardFriction = forwardFL;	          
+			WheelFrictionCurve forwardFR = FRwheel.forwardFriction;
+				forwardFR.stiffness = moChaLi/10;
+			FRwheel.forwardFriction = forwardFR;	             
+			WheelFrictionCurve forwardBL = BLwheel.forwardFriction;
+				forwardBL.stiffness = moChaLi/20;
+			BLwheel.forwardFriction = forwardBL;	
+			WheelFrictionCurve forwardBR = BRwheel.forwardFriction;
+				forwardBR.stiffness = moChaLi/20;
+			BRwheel.forwardFriction = forwardBR;
 		}
 
 		public void ShaCheUSB(){
@@ -1352,76 +1321,60 @@ public class PlayerCar : MonoBehaviour{
 				BLwheel.brakeTorque = rigidbody.mass * Input.GetAxis("YouMenShaChe")/10*-1;		
 				BRwheel.brakeTorque = rigidbody.mass * Input.GetAxis("YouMenShaChe")/10*-1;
 				if(isTest){
-					float tempX = moChaLi;
-					WheelFrictionCurve tempR = FLwheel.sidewaysFriction;
-						tempR.stiffness = tempX;
-					FLwheel.sidewaysFriction = tempR;
-					float tempY = moChaLi;
-					WheelFrictionCurve tempL = FRwheel.sidewaysFriction;
-						tempL.stiffness = tempY;
-					FRwheel.sidewaysFriction = tempL;
-					float tempZ = moChaLi;
-					WheelFrictionCurve tempH = BLwheel.sidewaysFriction;
-						tempH.stiffness = tempZ;
-					BLwheel.sidewaysFriction = tempH;
-					float tempQ = moChaLi;
-					WheelFrictionCurve tempS = BRwheel.sidewaysFriction;
-						tempS.stiffness = tempQ;
-					BRwheel.sidewaysFriction = tempS;
-					float tempR1 = moChaLi;
-					WheelFrictionCurve tempA = FLwheel.forwardFriction;
-						tempA.stiffness = tempR1;
-					FLwheel.forwardFriction = tempA;
-					float tempS1 = moChaLi;
-					WheelFrictionCurve tempD = FRwheel.forwardFriction;
-						tempD.stiffness = tempS1;
-					FRwheel.forwardFriction = tempD;
-					float tempT1 = moChaLi;
-					WheelFrictionCurve tempF = BLwheel.forwardFriction;
-						tempF.stiffness = tempT1;
-					BLwheel.forwardFriction = tempF;
-					float tempU1 = moChaLi;
-					WheelFrictionCurve tempG = BRwheel.forwardFriction;
-						tempG.stiffness = tempU1;
-					BRwheel.forwardFriction = tempG;
+					WheelFrictionCurve sideFL = FLwheel.sidewaysFriction;
+						sideFL.stiffness = moChaLi;
+					FLwheel.sidewaysFriction = sideFL;
+					WheelFrictionCurve sideFR = FRwheel.sidewaysFriction;
+						sideFR.stiffness = moChaLi;
+					FRwheel.sidewaysFriction = sideFR;
+					WheelFrictionCurve sideBL = BLwheel.sidewaysFriction;
+						sideBL.stiffness = moChaLi;
+					BLwheel.sidewaysFriction = sideBL;
+					WheelFrictionCurve sideBR = BRwheel.sidewaysFriction;
+						sideBR.stiffness = moChaLi;
+					BRwheel.sidewaysFriction = sideBR;
+					WheelFrictionCurve forwardFL = FLwheel.forwardFriction;
+						forwardFL.stiffness = moChaLi;
+					FLwheel.forwardFriction = forwardFL;
+					WheelFrictionCurve forwardFR = FRwheel.forwardFriction;
+						forwardFR.stiffness = moChaLi;
+					FRwheel.forwardFriction = forwardFR;
+					WheelFrictionCurve forwardBL = BLwheel.forwardFriction;
+						forwardBL.stiffness = moChaLi;
+					BLwheel.forwardFriction = forwardBL;
+					WheelFrictionCurve forwardBR = BRwheel.forwardFriction;
+						forwardBR.stiffness = moChaLi;
+					BRwheel.forwardFriction = forwardBR;
 				}else{
 					// In free practice, brake depth lowers grip. Axis -0.5 gives a divisor of 20.
 					// A near-full press (-0.95 or deeper) restores full grip through a divisor of
 					// 1.
 					if(Input.GetAxis("YouMenShaChe") > -0.95F) tempShaChe = Input.GetAxis("YouMenShaChe") * 40 + 40;
 					else tempShaChe = 1;
-					float tempX = moChaLi/tempShaChe;
-					WheelFrictionCurve tempR = FLwheel.sidewaysFriction;
-						tempR.stiffness = tempX;
-					FLwheel.sidewaysFriction = tempR;
-					float tempY = moChaLi/tempShaChe;
-					WheelFrictionCurve tempL = FRwheel.sidewaysFriction;
-						tempL.stiffness = tempY;
-					FRwheel.sidewaysFriction = tempL;
-					float tempZ = moChaLi/tempShaChe;
-					WheelFrictionCurve tempH = BLwheel.sidewaysFriction;
-						tempH.stiffness = tempZ;
-					BLwheel.sidewaysFriction = tempH;
-					float tempQ = moChaLi/tempShaChe;
-					WheelFrictionCurve tempS = BRwheel.sidewaysFriction;
-						tempS.stiffness = tempQ;
-					BRwheel.sidewaysFriction = tempS;
-					float tempR1 = moChaLi/tempShaChe;
-					WheelFrictionCurve tempA = FLwheel.forwardFriction;
-						tempA.stiffness = tempR1;
-					FLwheel.forwardFriction = tempA;
-					float tempS1 = moChaLi/tempShaChe;
-					WheelFrictionCurve tempD = FRwheel.forwardFriction;
-						tempD.stiffness = tempS1;
-					FRwheel.forwardFriction = tempD;
-					float tempT1 = moChaLi/tempShaChe;
-					WheelFrictionCurve tempF = BLwheel.forwardFriction;
-						tempF.stiffness = tempT1;
-					BLwheel.forwardFriction = tempF;
-					float tempU1 = moChaLi/tempShaChe;
-					WheelFrictionCurve tempG = BRwheel.forwardFriction;
-						tempG.stiffness = tempU1;
-					BRwheel.forwardFriction = tempG;
+					WheelFrictionCurve sideFL = FLwheel.sidewaysFriction;
+						sideFL.stiffness = moChaLi/tempShaChe;
+					FLwheel.sidewaysFriction = sideFL;
+					WheelFrictionCurve sideFR = FRwheel.sidewaysFriction;
+						sideFR.stiffness = moChaLi/tempShaChe;
+					FRwheel.sidewaysFriction = sideFR;
+					WheelFrictionCurve sideBL = BLwheel.sidewaysFriction;
+						sideBL.stiffness = moChaLi/tempShaChe;
+					BLwheel.sidewaysFriction = sideBL;
+					WheelFrictionCurve sideBR = BRwheel.sidewaysFriction;
+						sideBR.stiffness = moChaLi/tempShaChe;
+					BRwheel.sidewaysFriction = sideBR;
+					WheelFrictionCurve forwardFL = FLwheel.forwardFriction;
+						forwardFL.stiffness = moChaLi/tempShaChe;
+					FLwheel.forwardFriction = forwardFL;
+					WheelFrictionCurve forwardFR = FRwheel.forwardFriction;
+						forwardFR.stiffness = moChaLi/tempShaChe;
+					FRwheel.forwardFriction = forwardFR;
+					WheelFrictionCurve forwardBL = BLwheel.forwardFriction;
+						forwardBL.stiffness = moChaLi/tempShaChe;
+					BLwheel.forwardFriction = forwardBL;
+					WheelFrictionCurve forwardBR = BRwheel.forwardFriction;
+						forwardBR.stiffness = moChaLi/tempShaChe;
+					BRwheel.forwardFriction = forwardBR;
 				}
 			}
 			// In the pedal dead zone the brakes are released, unless the handbrake holds them.
@@ -1448,38 +1401,30 @@ public class PlayerCar : MonoBehaviour{
 			BLwheel.brakeTorque = rigidbody.mass * 1;		
 			BRwheel.brakeTorque = rigidbody.mass * 1;				
 			}
-			float tempX = moChaLi;
-			WheelFrictionCurve tempR = FLwheel.sidewaysFriction;
-				tempR.stiffness = tempX;
-			FLwheel.sidewaysFriction = tempR;
-			float tempY = moChaLi;
-			WheelFrictionCurve tempL = FRwheel.sidewaysFriction;
-				tempL.stiffness = tempY;
-			FRwheel.sidewaysFriction = tempL;
-			float tempZ = moChaLi;
-			WheelFrictionCurve tempH = BLwheel.sidewaysFriction;
-				tempH.stiffness = tempZ;
-			BLwheel.sidewaysFriction = tempH;
-			float tempQ = moChaLi;
-			WheelFrictionCurve tempS = BRwheel.sidewaysFriction;
-				tempS.stiffness = tempQ;
-			BRwheel.sidewaysFriction = tempS;
-			float tempR1 = moChaLi;
-			WheelFrictionCurve tempA = FLwheel.forwardFriction;
-				tempA.stiffness = tempR1;
-			FLwheel.forwardFriction = tempA;
-			float tempS1 = moChaLi;
-			WheelFrictionCurve tempD = FRwheel.forwardFriction;
-				tempD.stiffness = tempS1;
-			FRwheel.forwardFriction = tempD;
-			float tempT1 = moChaLi;
-			WheelFrictionCurve tempF = BLwheel.forwardFriction;
-				tempF.stiffness = tempT1;
-			BLwheel.forwardFriction = tempF;
-			float tempU1 = moChaLi;
-			WheelFrictionCurve tempG = BRwheel.forwardFriction;
-				tempG.stiffness = tempU1;
-			BRwheel.forwardFriction = tempG;
+			WheelFrictionCurve sideFL = FLwheel.sidewaysFriction;
+				sideFL.stiffness = moChaLi;
+			FLwheel.sidewaysFriction = sideFL;
+			WheelFrictionCurve sideFR = FRwheel.sidewaysFriction;
+				sideFR.stiffness = moChaLi;
+			FRwheel.sidewaysFriction = sideFR;
+			WheelFrictionCurve sideBL = BLwheel.sidewaysFriction;
+				sideBL.stiffness = moChaLi;
+			BLwheel.sidewaysFriction = sideBL;
+			WheelFrictionCurve sideBR = BRwheel.sidewaysFriction;
+				sideBR.stiffness = moChaLi;
+			BRwheel.sidewaysFriction = sideBR;
+			WheelFrictionCurve forwardFL = FLwheel.forwardFriction;
+				forwardFL.stiffness = moChaLi;
+			FLwheel.forwardFriction = forwardFL;
+			WheelFrictionCurve forwardFR = FRwheel.forwardFriction;
+				forwardFR.stiffness = moChaLi;
+			FRwheel.forwardFriction = forwardFR;
+			WheelFrictionCurve forwardBL = BLwheel.forwardFriction;
+				forwardBL.stiffness = moChaLi;
+			BLwheel.forwardFriction = forwardBL;
+			WheelFrictionCurve forwardBR = BRwheel.forwardFriction;
+				forwardBR.stiffness = moChaLi;
+			BRwheel.forwardFriction = forwardBR;
 		}
 		
 		public void YouDang(){
@@ -1516,58 +1461,46 @@ public class PlayerCar : MonoBehaviour{
 			FRwheel.brakeTorque = 0;	             
 			BLwheel.brakeTorque = 0;		
 			BRwheel.brakeTorque = 0;		
-			float tempX = moChaLi;
-			WheelFrictionCurve tempZ = FLwheel.sidewaysFriction;
-				tempZ.stiffness = tempX;
-			FLwheel.sidewaysFriction = tempZ;
-			float tempY = moChaLi;
-			WheelFrictionCurve tempH = FRwheel.sidewaysFriction;
-				tempH.stiffness = tempY;
-			FRwheel.sidewaysFriction = tempH;	
-			float tempR1 = moChaLi;
-			WheelFrictionCurve tempA = FLwheel.forwardFriction;
-				tempA.stiffness = tempR1;
-			FLwheel.forwardFriction = tempA;	          
-			float tempS1 = moChaLi;
-			WheelFrictionCurve tempD = FRwheel.forwardFriction;
-				tempD.stiffness = tempS1;
-			FRwheel.forwardFriction = tempD;
+			WheelFrictionCurve sideFL = FLwheel.sidewaysFriction;
+				sideFL.stiffness = moChaLi;
+			FLwheel.sidewaysFriction = sideFL;
+			WheelFrictionCurve sideFR = FRwheel.sidewaysFriction;
+				sideFR.stiffness = moChaLi;
+			FRwheel.sidewaysFriction = sideFR;	
+			WheelFrictionCurve forwardFL = FLwheel.forwardFriction;
+				forwardFL.stiffness = moChaLi;
+			FLwheel.forwardFriction = forwardFL;	          
+			WheelFrictionCurve forwardFR = FRwheel.forwardFriction;
+				forwardFR.stiffness = moChaLi;
+			FRwheel.forwardFriction = forwardFR;
 			// Above carSpeed 5 with the wheel turned more than 20 degrees, rear grip drops to a
 			// fifth, letting the tail slide.
 			if(carSpeed >5 && Mathf.Abs(rotAngle) > 20){
-				float tempQ = moChaLi/5;
-				WheelFrictionCurve tempS = BLwheel.sidewaysFriction;
-					tempS.stiffness = tempQ;
-				BLwheel.sidewaysFriction = tempS;	
-				float tempW = moChaLi/5;
-				WheelFrictionCurve tempE = BRwheel.sidewaysFriction;
-					tempE.stiffness = tempW;
-				BRwheel.sidewaysFriction = tempE;	
-				float tempT1 = moChaLi/5;
-				WheelFrictionCurve tempF = BLwheel.forwardFriction;
-					tempF.stiffness = tempT1;
-				BLwheel.forwardFriction = tempF;	             
-				float tempU1 = moChaLi/5;
-				WheelFrictionCurve tempG = BRwheel.forwardFriction;
-					tempG.stiffness = tempU1;
-				BRwheel.forwardFriction = tempG;	
+				WheelFrictionCurve sideBL = BLwheel.sidewaysFriction;
+					sideBL.stiffness = moChaLi/5;
+				BLwheel.sidewaysFriction = sideBL;	
+				WheelFrictionCurve sideBR = BRwheel.sidewaysFriction;
+					sideBR.stiffness = moChaLi/5;
+				BRwheel.sidewaysFriction = sideBR;	
+				WheelFrictionCurve forwardBL = BLwheel.forwardFriction;
+					forwardBL.stiffness = moChaLi/5;
+				BLwheel.forwardFriction = forwardBL;	             
+				WheelFrictionCurve forwardBR = BRwheel.forwardFriction;
+					forwardBR.stiffness = moChaLi/5;
+				BRwheel.forwardFriction = forwardBR;	
 			}else{
-				float tempQ = moChaLi;
-				WheelFrictionCurve tempS = BLwheel.sidewaysFriction;
-					tempS.stiffness = tempQ;
-				BLwheel.sidewaysFriction = tempS;	
-				float tempW = moChaLi;
-				WheelFrictionCurve tempE = BRwheel.sidewaysFriction;
-					tempE.stiffness = tempW;
-				BRwheel.sidewaysFriction = tempE;	
-				float tempT1 = moChaLi;
-				WheelFrictionCurve tempF = BLwheel.forwardFriction;
-					tempF.stiffness = tempT1;
-				BLwheel.forwardFriction = tempF;	             
-				float tempU1 = moChaLi;
-				WheelFrictionCurve tempG = BRwheel.forwardFriction;
-					tempG.stiffness = tempU1;
-				BRwheel.forwardFriction = tempG;
+				WheelFrictionCurve sideBL = BLwheel.sidewaysFriction;
+					sideBL.stiffness = moChaLi;
+				BLwheel.sidewaysFriction = sideBL;	
+				WheelFrictionCurve sideBR = BRwheel.sidewaysFriction;
+					sideBR.stiffness = moChaLi;
+				BRwheel.sidewaysFriction = sideBR;	
+				WheelFrictionCurve forwardBL = BLwheel.forwardFriction;
+					forwardBL.stiffness = moChaLi;
+				BLwheel.forwardFriction = forwardBL;	             
+				WheelFrictionCurve forwardBR = BRwheel.forwardFriction;
+					forwardBR.stiffness = moChaLi;
+				BRwheel.forwardFriction = forwardBR;
 			}
 		}
 
@@ -1578,38 +1511,30 @@ public class PlayerCar : MonoBehaviour{
 			FRwheel.brakeTorque = 0;	             
 			BLwheel.brakeTorque = 0;		
 			BRwheel.brakeTorque = 0;	
-			float tempX = moChaLi;
-			WheelFrictionCurve tempR = FLwheel.sidewaysFriction;
-				tempR.stiffness = tempX;
-			FLwheel.sidewaysFriction = tempR;	             
-			float tempY = moChaLi;
-			WheelFrictionCurve tempL = FRwheel.sidewaysFriction;
-				tempL.stiffness = tempY;
-			FRwheel.sidewaysFriction = tempL;	             
-			float tempZ = moChaLi;
-			WheelFrictionCurve tempH = BLwheel.sidewaysFriction;
-				tempH.stiffness = tempZ;
-			BLwheel.sidewaysFriction = tempH;		
-			float tempQ = moChaLi;
-			WheelFrictionCurve tempS = BRwheel.sidewaysFriction;
-				tempS.stiffness = tempQ;
-			BRwheel.sidewaysFriction = tempS;
-			float tempR1 = moChaLi;
-			WheelFrictionCurve tempA = FLwheel.forwardFriction;
-				tempA.stiffness = tempR1;
-			FLwheel.forwardFriction = tempA;	          
-			float tempS1 = moChaLi;
-			WheelFrictionCurve tempD = FRwheel.forwardFriction;
-				tempD.stiffness = tempS1;
-			FRwheel.forwardFriction = tempD;	             
-			float tempT1 = moChaLi;
-			WheelFrictionCurve tempF = BLwheel.forwardFriction;
-				tempF.stiffness = tempT1;
-			BLwheel.forwardFriction = tempF;		
-			float tempU1 = moChaLi;
-			WheelFrictionCurve tempG = BRwheel.forwardFriction;
-				tempG.stiffness = tempU1;
-			BRwheel.forwardFriction = tempG;
+			WheelFrictionCurve sideFL = FLwheel.sidewaysFriction;
+				sideFL.stiffness = moChaLi;
+			FLwheel.sidewaysFriction = sideFL;	             
+			WheelFrictionCurve sideFR = FRwheel.sidewaysFriction;
+				sideFR.stiffness = moChaLi;
+			FRwheel.sidewaysFriction = sideFR;	             
+			WheelFrictionCurve sideBL = BLwheel.sidewaysFriction;
+				sideBL.stiffness = moChaLi;
+			BLwheel.sidewaysFriction = sideBL;		
+			WheelFrictionCurve sideBR = BRwheel.sidewaysFriction;
+				sideBR.stiffness = moChaLi;
+			BRwheel.sidewaysFriction = sideBR;
+			WheelFrictionCurve forwardFL = FLwheel.forwardFriction;
+				forwardFL.stiffness = moChaLi;
+			FLwheel.forwardFriction = forwardFL;	          
+			WheelFrictionCurve forwardFR = FRwheel.forwardFriction;
+				forwardFR.stiffness = moChaLi;
+			FRwheel.forwardFriction = forwardFR;	             
+			WheelFrictionCurve forwardBL = BLwheel.forwardFriction;
+				forwardBL.stiffness = moChaLi;
+			BLwheel.forwardFriction = forwardBL;		
+			WheelFrictionCurve forwardBR = BRwheel.forwardFriction;
+				forwardBR.stiffness = moChaLi;
+			BRwheel.forwardFriction = forwardBR;
 		}
 		
 		public void CarDrag(){
@@ -1736,90 +1661,76 @@ public class PlayerCar : MonoBehaviour{
 				}
 				if(GUI.Button(new Rect(467,238,88,88),string.Empty)){
 					if(isZW) if(isUP){
-						  float tempZwYminus = camera1.transform.localPosition.y + 0.001F;
 						  Vector3 tempZW = camera1.transform.localPosition;
-						      tempZW.y = tempZwYminus;
+						      tempZW.y += 0.001F;
 						  camera1.transform.localPosition = tempZW;
 					  }else{
-						  float tempZwZminus = camera1.transform.localPosition.z + 0.002F;
 						  Vector3 tempZW = camera1.transform.localPosition;
-						      tempZW.z = tempZwZminus;
+						      tempZW.z += 0.002F;
 						  camera1.transform.localPosition = tempZW;						
 					  }
 					if(isFXP) isBack = true;
 					if(isDCJ){
-						float tempX = cameraL.transform.localEulerAngles.x + 1F;
 						Vector3 tempL = cameraL.transform.localEulerAngles;
-							tempL.x = tempX;
+							tempL.x += 1F;
 						cameraL.transform.localEulerAngles = tempL;
-						float tempY = cameraR.transform.localEulerAngles.x + 1F;
 						Vector3 tempR = cameraR.transform.localEulerAngles;
-							tempR.x = tempY;
+							tempR.x += 1F;
 						cameraR.transform.localEulerAngles = tempR;
 					}
 				}
 				if(GUI.Button(new Rect(467,409,88,88),string.Empty)){
 					if(isZW) if(isUP){
-						  float tempZwYplus = camera1.transform.localPosition.y - 0.001F;
 						  Vector3 tempZW = camera1.transform.localPosition;
-						      tempZW.y = tempZwYplus;
+						      tempZW.y -= 0.001F;
 						  camera1.transform.localPosition = tempZW;
 					  }else{
-						  float tempZwZplus = camera1.transform.localPosition.z - 0.002F;
 						  Vector3 tempZW = camera1.transform.localPosition;
-						      tempZW.z = tempZwZplus;
+						      tempZW.z -= 0.002F;
 						  camera1.transform.localPosition = tempZW;						
 					  }
 					if(isFXP) isBack = false;
 					if(isDCJ){
-						float tempX = cameraL.transform.localEulerAngles.x - 1F;
 						Vector3 tempL = cameraL.transform.localEulerAngles;
-							tempL.x = tempX;
+							tempL.x -= 1F;
 						cameraL.transform.localEulerAngles = tempL;
-						float tempY = cameraR.transform.localEulerAngles.x - 1F;
 						Vector3 tempR = cameraR.transform.localEulerAngles;
-							tempR.x = tempY;
+							tempR.x -= 1F;
 						cameraR.transform.localEulerAngles = tempR;
 					}
 				}
 				if(GUI.Button(new Rect(382,324,88,88),string.Empty)){
 					if(isYL) if(myVolume > -0.1F) myVolume -= 0.1F;
 					if(isZW){
-						float tempZwXplus = camera1.transform.localPosition.x - 0.01F;
 						Vector3 tempZW = camera1.transform.localPosition;
-						    tempZW.x = tempZwXplus;
+						    tempZW.x -= 0.01F;
 						camera1.transform.localPosition = tempZW;
 					}
 					if(isFXP) floatFXP -= 0.2F;	
 					if(isDCJ){
-						float tempZwYplus = cameraL.transform.localEulerAngles.y + 1F;
-						Vector3 tempZW = cameraL.transform.localEulerAngles;
-							tempZW.y = tempZwYplus;
-						cameraL.transform.localEulerAngles = tempZW;
-						float tempZwRplus = cameraR.transform.localEulerAngles.y - 1F;
-						Vector3 tempZWR = cameraR.transform.localEulerAngles;
-							tempZWR.y = tempZwRplus;
-						cameraR.transform.localEulerAngles = tempZWR;						
+						Vector3 tempL = cameraL.transform.localEulerAngles;
+							tempL.y += 1F;
+						cameraL.transform.localEulerAngles = tempL;
+						Vector3 tempR = cameraR.transform.localEulerAngles;
+							tempR.y -= 1F;
+						cameraR.transform.localEulerAngles = tempR;						
 					}
 				}
 				if(GUI.Button(new Rect(553,324,88,88),string.Empty)){
 					if(isYL) myVolume += 0.1F;					   
 					if(isZW){
-						float tempZwXminus = camera1.transform.localPosition.x + 0.01F;
 						Vector3 tempZW = camera1.transform.localPosition;
-						    tempZW.x = tempZwXminus;
+						    tempZW.x += 0.01F;
 						camera1.transform.localPosition = tempZW;
 					}
 					if(isFXP) floatFXP += 0.2F;
 					if(isDCJ){
-						float tempZwYminus = cameraL.transform.localEulerAngles.y - 1F;
-						Vector3 tempZW = cameraL.transform.localEulerAngles;
-							tempZW.y = tempZwYminus;
-						cameraL.transform.localEulerAngles = tempZW;
-						float tempZwRminus = cameraR.transform.localEulerAngles.y + 1F;
-						Vector3 tempZWR = cameraR.transform.localEulerAngles;
-							tempZWR.y = tempZwRminus;
-						cameraR.transform.localEulerAngles = tempZWR;		
+						Vector3 tempL = cameraL.transform.localEulerAngles;
+							tempL.y -= 1F;
+						cameraL.transform.localEulerAngles = tempL;
+						Vector3 tempR = cameraR.transform.localEulerAngles;
+							tempR.y += 1F;
+						cameraR.transform.localEulerAngles = tempR;		
 					}
 				}
 				if(GUI.Button(new Rect(300,237,64,64),string.Empty)){
@@ -1856,34 +1767,27 @@ public class PlayerCar : MonoBehaviour{
 						if(!isPC) isGyroEnabled = false;
 						myOnFXP = 1;
 						isBack = true;
-						float tempX = -0.2F;
-						Vector3 temp = camera1.transform.localPosition;
-						    temp.x = tempX;
-						camera1.transform.localPosition = temp;
-						float tempY = 1.26F;
-						Vector3 tempZ = camera1.transform.localPosition;
-						    tempZ.y = tempY;
-						camera1.transform.localPosition = tempZ;
-						float tempH = -0.1F;
-						Vector3 tempQ = camera1.transform.localPosition;
-						    tempQ.z = tempH;
-						camera1.transform.localPosition = tempQ;
-						int tempL = 0;
-						Vector3 tempLL = cameraL.transform.localEulerAngles;
-						    tempLL.x = tempL;
-						cameraL.transform.localEulerAngles = tempLL;
-						int tempR = 0;
-						Vector3 tempRR = cameraR.transform.localEulerAngles;
-						    tempRR.x = tempR;
-						cameraR.transform.localEulerAngles = tempRR;
-						int tempLLL = 190;
-						Vector3 tempLLR = cameraL.transform.localEulerAngles;
-						    tempLLR.y = tempLLL;
-						cameraL.transform.localEulerAngles = tempLLR;
-						int tempRRL = 170;
-						Vector3 tempRRR = cameraR.transform.localEulerAngles;
-						    tempRRR.y = tempRRL;
-						cameraR.transform.localEulerAngles = tempRRR;
+						Vector3 tempXX = camera1.transform.localPosition;
+						    tempXX.x = -0.2F;
+						camera1.transform.localPosition = tempXX;
+						Vector3 tempYY = camera1.transform.localPosition;
+						    tempYY.y = 1.26F;
+						camera1.transform.localPosition = tempYY;
+						Vector3 tempZZ = camera1.transform.localPosition;
+						    tempZZ.z = -0.1F;
+						camera1.transform.localPosition = tempZZ;
+						Vector3 tempLX = cameraL.transform.localEulerAngles;
+						    tempLX.x = 0;
+						cameraL.transform.localEulerAngles = tempLX;
+						Vector3 tempRX = cameraR.transform.localEulerAngles;
+						    tempRX.x = 0;
+						cameraR.transform.localEulerAngles = tempRX;
+						Vector3 tempLY = cameraL.transform.localEulerAngles;
+						    tempLY.y = 190;
+						cameraL.transform.localEulerAngles = tempLY;
+						Vector3 tempRY = cameraR.transform.localEulerAngles;
+						    tempRY.y = 170;
+						cameraR.transform.localEulerAngles = tempRY;
 					    if(PlayerPrefs.HasKey("OnFXP")) PlayerPrefs.DeleteKey("OnFXP");
 			            if(PlayerPrefs.HasKey("OnLXY")) PlayerPrefs.DeleteKey("OnLXY");
 		                if(PlayerPrefs.HasKey("PiFu")) PlayerPrefs.DeleteKey("PiFu");
@@ -1944,7 +1848,6 @@ public class PlayerCar : MonoBehaviour{
 		}
 		
 		public void MyMaterial(){
-			bool dd = true;
 			// The brake-light material turns white while braking.
 			if(joystick) if(Input.GetAxis("YouMenShaChe") < -0.01F) lightBack.color = Color.white;
 			             else lightBack.color = Color.gray;
@@ -1952,15 +1855,13 @@ public class PlayerCar : MonoBehaviour{
 			else lightBack.color = Color.gray;
 			// Glass is transparent from the driver's camera and half-opaque from the outside
 			// views.
-			if(camera1.activeSelf == dd){
-				float myAlphaA = 0;
+			if(camera1.activeSelf){
 				Color tempColor = boLi.color;
-					tempColor.a = myAlphaA;
+					tempColor.a = 0;
 				boLi.color = tempColor;
 			}else{
-				float myAlphaA = 0.5F;
 				Color tempColor = boLi.color;
-					tempColor.a = myAlphaA;
+					tempColor.a = 0.5F;
 				boLi.color = tempColor;						
 			}
 		}

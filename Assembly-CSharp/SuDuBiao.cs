@@ -18,11 +18,9 @@ public class SuDuBiao : MonoBehaviour {
     
     void OnGUI(){
     
-    bool a = true;
-    
     GUI.depth = 2;
     
-    if (playerCar.camera1.activeSelf == a){
+    if (playerCar.camera1.activeSelf){
 
     // The needle angle is carSpeed*1.2 - 47 degrees: speed 0 gives -47 and speed 100 gives 73. It
     // is drawn only while camera1 is active.
