@@ -24,7 +24,7 @@ public class Test4GUI : MonoBehaviour
 	bool isBigKey;//大按键显示的开关
 	bool display=true;//练习状态下的提示显示开关
 	bool isA,isB,isC,isD;//多选题判断正确
-	string aaaaa=string.Empty,bbbbb=string.Empty,ccccc=string.Empty,ddddd=string.Empty;//多选判断答对错误
+	string letterA=string.Empty,letterB=string.Empty,letterC=string.Empty,letterD=string.Empty;//多选判断答对错误
 	public int currentIndex=1;//题号--考试时显示
 	int middle=50,min=50,max=100;
 
@@ -33,10 +33,10 @@ public class Test4GUI : MonoBehaviour
 	float y=24.8f;//调整y方向大小
 	int yy=280;
 
-	float xBig=98.6f;//调整x方向大小（大按键）
-	int xxBig=18;
-	int yBig=51;//调整y方向大小（大按键）
-	int yyBig=19;
+	float GridCellWidth=98.6f;//调整x方向大小（大按键）
+	int GridOriginX=18;
+	int GridCellHeight=51;//调整y方向大小（大按键）
+	int GridOriginY=19;
 	
 	//滑动窗口板块
 	bool IsDown=true;//是否未开始拉动
@@ -207,22 +207,22 @@ public class Test4GUI : MonoBehaviour
 							isC = GUI.Toggle (new Rect (22, 266, 24, 24), isC, "");
 							isD = GUI.Toggle (new Rect (22, 312, 24, 24), isD, "");
 							if(isA)
-								aaaaa="A";
+								letterA="A";
 							else
-								aaaaa=string.Empty;
+								letterA=string.Empty;
 							if(isB)
-								bbbbb="B";
+								letterB="B";
 							else
-								bbbbb=string.Empty;
+								letterB=string.Empty;
 							if(isC)
-								ccccc="C";
+								letterC="C";
 							else
-								ccccc=string.Empty;
+								letterC=string.Empty;
 							if(isD)
-								ddddd="D";
+								letterD="D";
 							else
-								ddddd=string.Empty;
-							result.result[currentIndex - 1] =aaaaa+bbbbb+ccccc+ddddd;
+								letterD=string.Empty;
+							result.result[currentIndex - 1] =letterA+letterB+letterC+letterD;
 							if(!isTest)result.CountStudy(currentIndex-1);
 						}
 					}
@@ -286,7 +286,7 @@ public class Test4GUI : MonoBehaviour
 					n = n + 1;
 					GUI.contentColor=buttonColor.tColor[n-1];//变色字
 					GUI.backgroundColor=buttonColor.bColor[n-1];//变色板
-					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
+					if (GUI.Button (new Rect (GridOriginX + GridCellWidth * (i - 1), GridOriginY + GridCellHeight * j, GridCellWidth, GridCellHeight), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
 						test.type=0; BackABCD(result.result[currentIndex - 1]);
@@ -303,7 +303,7 @@ public class Test4GUI : MonoBehaviour
 					n = n + 1;
 					GUI.contentColor=buttonColor.tColor[n-1];
 					GUI.backgroundColor=buttonColor.bColor[n-1];
-					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
+					if (GUI.Button (new Rect (GridOriginX + GridCellWidth * (i - 1), GridOriginY + GridCellHeight * j, GridCellWidth, GridCellHeight), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
 						test.type=0; BackABCD(result.result[currentIndex - 1]);
@@ -322,7 +322,7 @@ public class Test4GUI : MonoBehaviour
 					n=n+1;
 					GUI.contentColor=buttonColor.tColor[n-1];
 					GUI.backgroundColor=buttonColor.bColor[n-1];
-					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
+					if (GUI.Button (new Rect (GridOriginX + GridCellWidth * (i - 1), GridOriginY + GridCellHeight * j, GridCellWidth, GridCellHeight), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
 						test.type=0; BackABCD(result.result[currentIndex - 1]);
@@ -338,7 +338,7 @@ public class Test4GUI : MonoBehaviour
 					n=n+1;
 					GUI.contentColor=buttonColor.tColor[n-1];
 					GUI.backgroundColor=buttonColor.bColor[n-1];
-					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
+					if (GUI.Button (new Rect (GridOriginX + GridCellWidth * (i - 1), GridOriginY + GridCellHeight * j, GridCellWidth, GridCellHeight), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
 						test.type=0; BackABCD(result.result[currentIndex - 1]);
@@ -354,7 +354,7 @@ public class Test4GUI : MonoBehaviour
 					n = n + 1;
 					GUI.contentColor=buttonColor.tColor[n-1];
 					GUI.backgroundColor=buttonColor.bColor[n-1];
-					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
+					if (GUI.Button (new Rect (GridOriginX + GridCellWidth * (i - 1), GridOriginY + GridCellHeight * j, GridCellWidth, GridCellHeight), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
 						test.type=0; BackABCD(result.result[currentIndex - 1]);
@@ -370,7 +370,7 @@ public class Test4GUI : MonoBehaviour
 					n=n+1;
 					GUI.contentColor=buttonColor.tColor[n-1];
 					GUI.backgroundColor=buttonColor.bColor[n-1];
-					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
+					if (GUI.Button (new Rect (GridOriginX + GridCellWidth * (i - 1), GridOriginY + GridCellHeight * j, GridCellWidth, GridCellHeight), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
 						test.type=0; BackABCD(result.result[currentIndex - 1]);
@@ -386,7 +386,7 @@ public class Test4GUI : MonoBehaviour
 					n=n+1;
 					GUI.contentColor=buttonColor.tColor[n-1];
 					GUI.backgroundColor=buttonColor.bColor[n-1];
-					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
+					if (GUI.Button (new Rect (GridOriginX + GridCellWidth * (i - 1), GridOriginY + GridCellHeight * j, GridCellWidth, GridCellHeight), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
 						test.type=0; BackABCD(result.result[currentIndex - 1]);
@@ -402,7 +402,7 @@ public class Test4GUI : MonoBehaviour
 					n = n + 1;
 					GUI.contentColor=buttonColor.tColor[n-1];
 					GUI.backgroundColor=buttonColor.bColor[n-1];
-					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
+					if (GUI.Button (new Rect (GridOriginX + GridCellWidth * (i - 1), GridOriginY + GridCellHeight * j, GridCellWidth, GridCellHeight), "" + n)) {
 						currentIndex = n;
 						Pos=-1024*(currentIndex - 1);
 						test.type=0; BackABCD(result.result[currentIndex - 1]);
@@ -418,7 +418,7 @@ public class Test4GUI : MonoBehaviour
 					n=n+1;
 					GUI.contentColor=buttonColor.tColor[n-1];
 					GUI.backgroundColor=buttonColor.bColor[n-1];
-					if (GUI.Button (new Rect (xxBig + xBig * (i - 1), yyBig + yBig * j, xBig, yBig), "" + n)) {
+					if (GUI.Button (new Rect (GridOriginX + GridCellWidth * (i - 1), GridOriginY + GridCellHeight * j, GridCellWidth, GridCellHeight), "" + n)) {
 						currentIndex =n;
 						Pos=-1024*(currentIndex - 1);
 						test.type=0; BackABCD(result.result[currentIndex - 1]);
@@ -430,100 +430,100 @@ public class Test4GUI : MonoBehaviour
 	}
 	
 	///多选题大按键
-	public virtual void BackABCD(string result)
+	public virtual void BackABCD(string answer)
 	{
-		if (result == string.Empty) {
+		if (answer == string.Empty) {
 			isA = false;
 			isB = false;
 			isC = false;
 			isD = false;
 		}
-		if (result== "ABCD") {
+		if (answer== "ABCD") {
 			isA = true;
 			isB = true;
 			isC = true;
 			isD = true;
 		}
-		if (result== "ABC") {
+		if (answer== "ABC") {
 			isA = true;
 			isB = true;
 			isC = true;
 			isD = false;
 		}
-		if (result== "ABD") {
+		if (answer== "ABD") {
 			isA = true;
 			isB = true;
 			isC = false;
 			isD = true;
 		}
-		if (result== "AB") {
+		if (answer== "AB") {
 			isA = true;
 			isB = true;
 			isC = false;
 			isD = false;
 		}
-		if (result== "ACD") {
+		if (answer== "ACD") {
 			isA = true;
 			isB = false;
 			isC = true;
 			isD = true;
 		}
-		if (result== "AC") {
+		if (answer== "AC") {
 			isA = true;
 			isB = false;
 			isC = true;
 			isD = false;
 		}
-		if (result == "AD") {
+		if (answer == "AD") {
 			isA = true;
 			isB = false;
 			isC = false;
 			isD = true;
 		}
 		
-		if (result == "BCD") {
+		if (answer == "BCD") {
 			isA = false;
 			isB = true;
 			isC = true;
 			isD = true;
 		}
-		if (result == "BC") {
+		if (answer == "BC") {
 			isA = false;
 			isB = true;
 			isC = true;
 			isD = false;
 		}
-		if (result == "BD") {
+		if (answer == "BD") {
 			isA = false;
 			isB = true;
 			isC = false;
 			isD = true;
 		}
-		if (result == "CD") {
+		if (answer == "CD") {
 			isA = false;
 			isB = false;
 			isC = true;
 			isD = true;
 		} 
-		if (result == "A") {
+		if (answer == "A") {
 			isA = true;
 			isB = false;
 			isC = false;
 			isD = false;
 		}
-		if (result == "B") {
+		if (answer == "B") {
 			isA = false;
 			isB = true;
 			isC = false;
 			isD = false;
 		}
-		if (result == "C") {
+		if (answer == "C") {
 			isA = false;
 			isB = false;
 			isC = true;
 			isD = false;
 		}
-		if (result == "D") {
+		if (answer == "D") {
 			isA = false;
 			isB = false;
 			isC = false;
@@ -764,20 +764,20 @@ public class Test4GUI : MonoBehaviour
 
 
 	/// <summary>
-	/// The sprite is shown only while page li is more than half on screen. On page li-1 that needs
-	/// the drag to be past the midpoint toward li; on page li+1 it needs the drag to be less than
-	/// halfway back toward li. Every other case hides it.
+	/// The sprite is shown only while the page of question is more than half on screen. On the page
+	/// before it that needs the drag to be past the midpoint toward it; on the page after it the drag
+	/// must be less than halfway back toward it. Every other case hides it.
 	/// </summary>
-	public virtual void MySprite(int li,int xiao)
+	public virtual void MySprite(int question,int sprite)
 	{
-		if (((currentIndex==li-1)&&(Pos<-1024*(li-2)-512)))
-			date.mySprite [xiao].SetActive (true);
-		else if ((currentIndex==li)&&(Pos>-1024*(li-1)-512)&&(Pos<-1024*(li-2)-512))
-			date.mySprite [xiao].SetActive (true);
-		else if ((currentIndex==li+1)&&(Pos>-1024*(li-1)-512))
-			date.mySprite [xiao].SetActive (true);
+		if (((currentIndex==question-1)&&(Pos<-1024*(question-2)-512)))
+			date.mySprite [sprite].SetActive (true);
+		else if ((currentIndex==question)&&(Pos>-1024*(question-1)-512)&&(Pos<-1024*(question-2)-512))
+			date.mySprite [sprite].SetActive (true);
+		else if ((currentIndex==question+1)&&(Pos>-1024*(question-1)-512))
+			date.mySprite [sprite].SetActive (true);
 		else
-			date.mySprite [xiao].SetActive (false);
+			date.mySprite [sprite].SetActive (false);
 	}
 
 }

@@ -10,25 +10,25 @@ public class WLTestGUI : MonoBehaviour {
 	/// These are fields, so the ticks persist between OnGUI calls. Each Toggle result must be
 	/// stored back.
 	/// </summary>
-	bool qq1;
-	bool qq2;
-	bool qq3;
-	bool qq4;
-	bool qq5;
+	bool tick1;
+	bool tick2;
+	bool tick3;
+	bool tick4;
+	bool tick5;
 
 	
 	void OnGUI(){
         GUI.skin = chineseSkin;
 		GUI.DrawTexture(new Rect(0,0,1024,700),mainImage);
 
-		qq1 = GUI.Toggle (new Rect (300, 100, 50, 50), qq1, "");
-		qq2 = GUI.Toggle (new Rect (300, 150, 50, 50), qq2, "");
-		qq3 = GUI.Toggle (new Rect (300, 200, 50, 50), qq3, "");
-		qq4 = GUI.Toggle (new Rect (300, 250, 50, 50), qq4, "");
-		qq5 = GUI.Toggle (new Rect (300, 300, 50, 50), qq5, "");
+		tick1 = GUI.Toggle (new Rect (300, 100, 50, 50), tick1, "");
+		tick2 = GUI.Toggle (new Rect (300, 150, 50, 50), tick2, "");
+		tick3 = GUI.Toggle (new Rect (300, 200, 50, 50), tick3, "");
+		tick4 = GUI.Toggle (new Rect (300, 250, 50, 50), tick4, "");
+		tick5 = GUI.Toggle (new Rect (300, 300, 50, 50), tick5, "");
 		
 		// OK appears only when all five boxes are ticked, and it loads scene index 23.
-		if (qq1 == true && qq2 == true && qq3 == true && qq4 == true && qq5 == true)
+		if (tick1 == true && tick2 == true && tick3 == true && tick4 == true && tick5 == true)
 		if (GUI.Button (new Rect (481, 672, 62, 20), "OK")) Application.LoadLevel (23);
 	}
 	
