@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 public class PlayerCar : MonoBehaviour{
 	
 		[DllImport("CarPlugin")]
-		public static extern int GetJoyStatus(int myint);
+		public static extern int GetJoyStatus(int button);
 	
 		public GUISkin mySkin;
 		public int Scenes;
@@ -1043,7 +1043,7 @@ public class PlayerCar : MonoBehaviour{
 				// fully pressed. Otherwise the stalled gearbox acts as a full brake.
 				if(dang0 || liHeQiInt > 95) if(handBrakeP) ShouSa();
 				                            else if(Input.GetAxis("YouMenShaChe") < -0.01F) ShaCheUSB();
-				                            else KomgDang();
+				                            else KongDang();
 				if(!dang0 && liHeQiInt <= 95){
 					FLwheel.brakeTorque = rigidbody.mass * 1;	             
 					FRwheel.brakeTorque = rigidbody.mass * 1;	             
@@ -1083,7 +1083,7 @@ public class PlayerCar : MonoBehaviour{
 				// clutch held is braked.
 				if(dang0 || liHeQi) if(handBrakeP) ShouSa();
 				                    else if(brake) ApplyBrake();
-				                    else KomgDang();
+				                    else KongDang();
 				if(!dang0 && !liHeQi) ApplyBrake();
 			}
 		}
@@ -1504,7 +1504,7 @@ public class PlayerCar : MonoBehaviour{
 			}
 		}
 
-		public void KomgDang(){
+		public void KongDang(){
 			FLwheel.motorTorque = 0;	             
 			FRwheel.motorTorque = 0;	             
 			FLwheel.brakeTorque = 0;	             

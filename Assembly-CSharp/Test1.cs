@@ -67,9 +67,8 @@ public class Test1 : UnityEngine.MonoBehaviour
         MyTest_601_700();
         MyTest_701_800();
         MyTest_801_900();
-        // This last block covers questions 901 through 973, not only up to 950. Removing it drops
-        // the final 73 entries.
-        MyTest_901_950();
+        // This last block covers questions 901 through 973. Removing it drops the final 73 entries.
+        MyTest_901_973();
     }
     /// <summary>
     /// Questions 1 to 100. This block is where ChoiceIndex 1 to 53 and TrueFalseIndex 1 to 47 are
@@ -1059,7 +1058,7 @@ public class Test1 : UnityEngine.MonoBehaviour
     /// 562. Values above those limits, or above 973 for QuestionNumber, match no entry, so neither
     /// result.perfect nor type is written.
     /// </summary>
-    public virtual void MyTest_901_950()
+    public virtual void MyTest_901_973()
     {
         if (QuestionNumber == 901 || TrueFalseIndex == 378) { result.perfect[testGUI.CurrentIndex - 1] = "√"; type = 1; }
         if (QuestionNumber == 902 || ChoiceIndex == 524) { result.perfect[testGUI.CurrentIndex - 1] = "C"; type = 2; }

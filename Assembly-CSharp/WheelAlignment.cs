@@ -7,7 +7,7 @@ using UnityEngine;
 [System.Serializable]
 public class WheelAlignment : MonoBehaviour {
 public WheelCollider myWheelCollider;
-private PlayerCar PlayerCar;
+private PlayerCar playerCar;
 //轮胎侧滑变量
 private Skidmarks skidmarks;//地面建实例
 private float skidmarksWidth;//轮胎宽度
@@ -19,21 +19,21 @@ public bool skidBool;
 
 
 void Start() {
-PlayerCar = (PlayerCar)transform.root.GetComponent("PlayerCar");
-skidmarks = (Skidmarks) FindObjectOfType(typeof(Skidmarks));;
+playerCar = (PlayerCar)transform.root.GetComponent("PlayerCar");
+skidmarks = (Skidmarks) FindObjectOfType(typeof(Skidmarks));
 skidmarksWidth = 0.275f;
 lastSkidMark = -1;
 RotationWheel = 0f;
 }
 void FixedUpdate() {//动态实时变化
 RaycastHit hit1;
-Vector3 wheelZhongXinTime = myWheelCollider.transform.TransformPoint(myWheelCollider.center);
+Vector3 wheelCenter = myWheelCollider.transform.TransformPoint(myWheelCollider.center);
 // The ray reaches as far as the fully extended suspension plus the tyre radius. A hit puts the
 // wheel centre one radius above the ground; a miss hangs the wheel at full suspension travel.
-if(Physics.Raycast(wheelZhongXinTime, -1* myWheelCollider.transform.up, out hit1, myWheelCollider.suspensionDistance + myWheelCollider.radius)) {
+if(Physics.Raycast(wheelCenter, -1* myWheelCollider.transform.up, out hit1, myWheelCollider.suspensionDistance + myWheelCollider.radius)) {
 transform.position = hit1.point + (myWheelCollider.transform.up * myWheelCollider.radius);
 } else {
-transform.position = wheelZhongXinTime - (myWheelCollider.transform.up * myWheelCollider.suspensionDistance);
+transform.position = wheelCenter - (myWheelCollider.transform.up * myWheelCollider.suspensionDistance);
 }
 // Spin about local x comes first, then the steer angle about y, both taken relative to the
 // collider's own rotation.
@@ -43,7 +43,7 @@ transform.rotation = myWheelCollider.transform.rotation * Quaternion.Euler(Rotat
 RotationWheel += (myWheelCollider.rpm * 6 * Time.deltaTime);
 //轮胎侧滑
 WheelHit hit2;
-if(myWheelCollider.GetGroundHit(out hit2) && PlayerCar.carSpeed > 0) {
+if(myWheelCollider.GetGroundHit(out hit2) && playerCar.carSpeed > 0) {
 if(Mathf.Abs(hit2.sidewaysSlip) > 1 || myWheelCollider.brakeTorque > 0.01f) {
 //侧面滑动大于1或者进行刹车
 Instantiate(smoke, hit2.point, Quaternion.identity);
