@@ -27,9 +27,8 @@ public class SteeringWheel : MonoBehaviour {
 	if (Input.touchCount > 0)
 		if (Input.GetTouch(0).phase == TouchPhase.Began)
 		{	
-			// 57.29578 converts radians to degrees. The angle is taken around the screen centre,
-			// with y flipped to GUI coordinates.
-			angle = 180-Mathf.Atan2(Input.GetTouch(0).position.x - Screen.width/2, Screen.height - Input.GetTouch(0).position.y - Screen.height/2)*57.29578f;
+			// The angle is taken around the screen centre, with y flipped to GUI coordinates.
+			angle = 180-Mathf.Atan2(Input.GetTouch(0).position.x - Screen.width/2, Screen.height - Input.GetTouch(0).position.y - Screen.height/2)*Mathf.Rad2Deg;
 			
 			// Below 315 the atan2 arguments are taken in one order; above 315 they are swapped and
 			// the result negated. At exactly 315 neither branch runs, so mySelect keeps its old
@@ -40,16 +39,16 @@ public class SteeringWheel : MonoBehaviour {
 			
 			if (mySelect == -1){
 			
-			angleA = 180-Mathf.Atan2(Input.GetTouch(0).position.x - Screen.width/2, Screen.height - Input.GetTouch(0).position.y - Screen.height/2)*57.29578f;	
+			angleA = 180-Mathf.Atan2(Input.GetTouch(0).position.x - Screen.width/2, Screen.height - Input.GetTouch(0).position.y - Screen.height/2)*Mathf.Rad2Deg;	
 
 			tempAngle = rotAngle;
 			}
 			
 			if (mySelect == 1){
-			angleA = 180-Mathf.Atan2(Screen.height - Input.GetTouch(0).position.y - Screen.height/2, Input.GetTouch(0).position.x - Screen.width/2)*57.29578f;	
+			angleA = 180-Mathf.Atan2(Screen.height - Input.GetTouch(0).position.y - Screen.height/2, Input.GetTouch(0).position.x - Screen.width/2)*Mathf.Rad2Deg;	
 			
-			// Negated because line 184 negates the whole sum, so with no drag yet rotAngle comes
-			// back unchanged.
+			// Negated because the Moved branch negates the whole sum, so with no drag yet rotAngle
+			// comes back unchanged.
 			tempAngle = -rotAngle;
 			}
 			
@@ -61,7 +60,7 @@ public class SteeringWheel : MonoBehaviour {
 			
 			if (mySelect == -1){
 			
-			angleB = 180-Mathf.Atan2(Input.GetTouch(0).position.x - Screen.width/2, Screen.height - Input.GetTouch(0).position.y - Screen.height/2)*57.29578f;	
+			angleB = 180-Mathf.Atan2(Input.GetTouch(0).position.x - Screen.width/2, Screen.height - Input.GetTouch(0).position.y - Screen.height/2)*Mathf.Rad2Deg;	
 			
 			// Crossing the 0/360 seam counts a whole turn, so rotAngle keeps growing past 360
 			// instead of jumping back. For example, 350 to 10 adds one turn.
@@ -82,7 +81,7 @@ public class SteeringWheel : MonoBehaviour {
 			}
 			
 			if (mySelect == 1){
-			angleB = 180-Mathf.Atan2(Screen.height - Input.GetTouch(0).position.y - Screen.height/2, Input.GetTouch(0).position.x - Screen.width/2)*57.29578f;	
+			angleB = 180-Mathf.Atan2(Screen.height - Input.GetTouch(0).position.y - Screen.height/2, Input.GetTouch(0).position.x - Screen.width/2)*Mathf.Rad2Deg;	
 			
 			if (angleC > 315 && angleB < 45){
 		
@@ -121,7 +120,7 @@ public class SteeringWheel : MonoBehaviour {
         
         if (Event.current.type == EventType.MouseDown)
 		{	
-			angle = 180-Mathf.Atan2(Input.mousePosition.x - Screen.width/2, Screen.height - Input.mousePosition.y - Screen.height/2)*57.29578f;
+			angle = 180-Mathf.Atan2(Input.mousePosition.x - Screen.width/2, Screen.height - Input.mousePosition.y - Screen.height/2)*Mathf.Rad2Deg;
 			
 			if (angle < 315) mySelect = -1;
 			if (angle > 315) mySelect = 1;
@@ -129,13 +128,13 @@ public class SteeringWheel : MonoBehaviour {
 			
 			if (mySelect == -1){
 			
-			angleA = 180-Mathf.Atan2(Input.mousePosition.x - Screen.width/2, Screen.height - Input.mousePosition.y - Screen.height/2)*57.29578f;	
+			angleA = 180-Mathf.Atan2(Input.mousePosition.x - Screen.width/2, Screen.height - Input.mousePosition.y - Screen.height/2)*Mathf.Rad2Deg;	
 
 			tempAngle = rotAngle;
 			}
 			
 			if (mySelect == 1){
-			angleA = 180-Mathf.Atan2(Screen.height - Input.mousePosition.y - Screen.height/2, Input.mousePosition.x - Screen.width/2)*57.29578f;	
+			angleA = 180-Mathf.Atan2(Screen.height - Input.mousePosition.y - Screen.height/2, Input.mousePosition.x - Screen.width/2)*Mathf.Rad2Deg;	
 			
 			tempAngle = -rotAngle;
 			}
@@ -147,7 +146,7 @@ public class SteeringWheel : MonoBehaviour {
 			
 			if (mySelect == -1){
 			
-			angleB = 180-Mathf.Atan2(Input.mousePosition.x - Screen.width/2, Screen.height - Input.mousePosition.y - Screen.height/2)*57.29578f;	
+			angleB = 180-Mathf.Atan2(Input.mousePosition.x - Screen.width/2, Screen.height - Input.mousePosition.y - Screen.height/2)*Mathf.Rad2Deg;	
 			
 			if (angleC > 315 && angleB < 45){
 		
@@ -165,7 +164,7 @@ public class SteeringWheel : MonoBehaviour {
 			}
 			
 			if (mySelect == 1){
-			angleB = 180-Mathf.Atan2(Screen.height - Input.mousePosition.y - Screen.height/2, Input.mousePosition.x - Screen.width/2)*57.29578f;	
+			angleB = 180-Mathf.Atan2(Screen.height - Input.mousePosition.y - Screen.height/2, Input.mousePosition.x - Screen.width/2)*Mathf.Rad2Deg;	
 			
 			if (angleC > 315 && angleB < 45){
 		
