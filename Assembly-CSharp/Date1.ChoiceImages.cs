@@ -598,10 +598,4 @@ public partial class Date1 : MonoBehaviour{
 		ImageXZ [561] = Image [0];
 		ImageXZ [562] = Image [973];
 	}
-	/// <summary>
-	/// This method is empty, so calling it has no effect. The table is filled only when ImageJ is
-	/// called.
-	/// </summary>
-	virtual public void Main (){
-	}
 }

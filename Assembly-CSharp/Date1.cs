@@ -1,6 +1,4 @@
 using UnityEngine;
-using System;
-using System.Xml.Serialization;
 
 [System.Serializable]
 public partial class Date1 : MonoBehaviour {

@@ -1,6 +1,4 @@
-using System;
 using UnityEngine;
-using Random = UnityEngine.Random;
 	
 public partial class Date4 : MonoBehaviour {
 

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 
@@ -865,14 +864,5 @@ public partial class Date4 : MonoBehaviour
         ImageDX[83] = Image[753];
         // Last slot written, index 84, reading position 757.
         ImageDX[84] = Image[757];
-    }
-
-    /// <summary>
-    /// Empty and virtual, so it does nothing unless a subclass overrides it. The fill methods are
-    /// not called from here, so whatever uses the category arrays must call ImageI, ImageJ and
-    /// ImageJJ itself before reading them.
-    /// </summary>
-    public virtual void Main()
-    {
     }
 }

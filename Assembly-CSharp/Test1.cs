@@ -1136,10 +1136,4 @@ public class Test1 : UnityEngine.MonoBehaviour
         // ChoiceIndex.
         if (QuestionNumber == 973 || ChoiceIndex == 562) { result.perfect[testGUI.CurrentIndex - 1] = "A"; type = 2; }
     }
-    /// <summary>
-    /// Has an empty body.
-    /// </summary>
-    public virtual void Main()
-    {
-    }
 }

@@ -1,6 +1,3 @@
-using System;
-using System.Runtime.CompilerServices;
-
 [System.Serializable]
 public class Test1GUI : UnityEngine.MonoBehaviour
 {
