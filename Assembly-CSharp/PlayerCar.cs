@@ -61,7 +61,7 @@ public class PlayerCar : MonoBehaviour{
 		private float H;
 		public float youmen;
 		private float youmenBei;
-		private float speed;
+		private float gearFactor;
 		private Vector3 speed0 = Vector3.zero;
 		public int carSpeed;
 		private int fanBei = 1;
@@ -937,11 +937,11 @@ public class PlayerCar : MonoBehaviour{
 			if(power){
 				if(youmen < -2) youmen = -2;
 				if(youmen > 2) youmen = 2;
-				// speed is the direction and gear factor multiplied into motor torque. It is
+				// gearFactor is the direction and gear multiplied into motor torque. It is
 				// zeroed whenever neither forward nor reverse is requested.
-				if(fbool || bbool) speed = 1;
+				if(fbool || bbool) gearFactor = 1;
 				if(!fbool && !bbool) {
-					speed = 0;
+					gearFactor = 0;
 					youmen = 0;
 				}
 				if(fbool){
@@ -1006,24 +1006,24 @@ public class PlayerCar : MonoBehaviour{
 		public void WheelAutoCloseUSB(){
 			AutoClosePowerUSB();
 			if(power){
-				// A fully pressed clutch (above 95) disconnects drive: speed 0 gives zero motor
+				// A fully pressed clutch (above 95) disconnects drive: gearFactor 0 gives zero motor
 				// torque in YouDang.
-				if(liHeQiInt > 95) speed = 0;
+				if(liHeQiInt > 95) gearFactor = 0;
 				else if(liHeQiInt > 10 && liHeQiInt <= 95){
 					// A half-pressed clutch (11..95) in first or reverse blends drive in through
 					// the clutch position.
-					if(dang1) speed = 1.1F-(liHeQiInt/100F);
-					if(dang6) speed = -1 * (1.1F-(liHeQiInt/100F));
+					if(dang1) gearFactor = 1.1F-(liHeQiInt/100F);
+					if(dang6) gearFactor = -1 * (1.1F-(liHeQiInt/100F));
 				}else{
 					// Gear factors for motor torque: 1 for first, 10 for second, 20 for third, 30
 					// for fourth, 50 for fifth, and -1 for reverse.
-					if(dang0) speed = 0;
-				    if(dang1) speed = 1;
-				    if(dang6) speed = -1;
-				    if(dang2) speed = 10;
-				    if(dang3) speed = 20;
-				    if(dang4) speed = 30;
-				    if(dang5) speed = 50;
+					if(dang0) gearFactor = 0;
+				    if(dang1) gearFactor = 1;
+				    if(dang6) gearFactor = -1;
+				    if(dang2) gearFactor = 10;
+				    if(dang3) gearFactor = 20;
+				    if(dang4) gearFactor = 30;
+				    if(dang5) gearFactor = 50;
 				}
 				// Priority order: handbrake first, then the pedal brake, then drive.
 				if(handBrakeP) ShouSa();
@@ -1031,13 +1031,13 @@ public class PlayerCar : MonoBehaviour{
 				else YouDang();
 			}else{
 				if(liHeQiInt <= 95){
-					if(dang0) speed = 0;
-				    if(dang1) speed = 0;
-				    if(dang2) speed = 0;
-				    if(dang3) speed = 0;
-				    if(dang4) speed = 0;
-				    if(dang5) speed = 0;
-				    if(dang6) speed = 0;
+					if(dang0) gearFactor = 0;
+				    if(dang1) gearFactor = 0;
+				    if(dang2) gearFactor = 0;
+				    if(dang3) gearFactor = 0;
+				    if(dang4) gearFactor = 0;
+				    if(dang5) gearFactor = 0;
+				    if(dang6) gearFactor = 0;
 			    }
 				// With the engine off, the car can roll freely only in neutral or with the clutch
 				// fully pressed. Otherwise the stalled gearbox acts as a full brake.
@@ -1056,28 +1056,28 @@ public class PlayerCar : MonoBehaviour{
 		public void WheelAutoClose(){
 			AutoClosePower();
 			if(power){
-				if(liHeQi) speed = 0;
+				if(liHeQi) gearFactor = 0;
 				else {
-				    if(dang0) speed = 0;
-				    if(dang1) speed = 1;
-				    if(dang6) speed = -1;
-				    if(dang2) speed = 10;
-				    if(dang3) speed = 20;
-				    if(dang4) speed = 30;
-				    if(dang5) speed = 50;
+				    if(dang0) gearFactor = 0;
+				    if(dang1) gearFactor = 1;
+				    if(dang6) gearFactor = -1;
+				    if(dang2) gearFactor = 10;
+				    if(dang3) gearFactor = 20;
+				    if(dang4) gearFactor = 30;
+				    if(dang5) gearFactor = 50;
 				}
 				if(handBrakeP) ShouSa();
 				else if(brake) ApplyBrake();
 				else YouDang();
 			}else{
 				if(!liHeQi){
-					if(dang0) speed = 0;
-				    if(dang1) speed = 0;
-				    if(dang2) speed = 0;
-				    if(dang3) speed = 0;
-				    if(dang4) speed = 0;
-				    if(dang5) speed = 0;
-				    if(dang6) speed = 0;
+					if(dang0) gearFactor = 0;
+				    if(dang1) gearFactor = 0;
+				    if(dang2) gearFactor = 0;
+				    if(dang3) gearFactor = 0;
+				    if(dang4) gearFactor = 0;
+				    if(dang5) gearFactor = 0;
+				    if(dang6) gearFactor = 0;
 			    }
 				// Keyboard version of the engine-off handling. A stalled car in gear with no
 				// clutch held is braked.
@@ -1092,17 +1092,17 @@ public class PlayerCar : MonoBehaviour{
 			if(power) if(joystick){
 				          if(Input.GetAxis("YouMenShaChe") > 0.01F){
 						  YouDang();
-					      speed = 1;
+					      gearFactor = 1;
 				          }
 			          }else{
-					      speed = 1;
+					      gearFactor = 1;
 					      // In free practice, braking in automatic mode drifts instead of
 					      // stopping.
 					      if(brake) if(isTest) ApplyBrake();
 		                            else ApplyDrift();
 				          else YouDang();
 				      }else{
-					      speed = 0;
+					      gearFactor = 0;
 					      if(brake) ApplyBrake();
 				      }
 			// The handbrake is applied last, so it overrides any torque set above in this step.
@@ -1278,8 +1278,8 @@ public class PlayerCar : MonoBehaviour{
 		public void ApplyDrift(){
 			// Drift torque is a tenth of the manual torque. Rear grip is divided by 20 and front
 			// grip by 10, so the rear steps out first.
-			FLwheel.motorTorque = speed * youmenBei * Mathf.Pow(youmen,fanBei)/10;	             
-			FRwheel.motorTorque = speed * youmenBei * Mathf.Pow(youmen,fanBei)/10;	             
+			FLwheel.motorTorque = gearFactor * youmenBei * Mathf.Pow(youmen,fanBei)/10;	             
+			FRwheel.motorTorque = gearFactor * youmenBei * Mathf.Pow(youmen,fanBei)/10;	             
 			FLwheel.brakeTorque = rigidbody.mass * 0.05F;	             
 			FRwheel.brakeTorque = rigidbody.mass * 0.05F;	             
 			BLwheel.brakeTorque = rigidbody.mass * 0.05F;		
@@ -1429,32 +1429,32 @@ public class PlayerCar : MonoBehaviour{
 		
 		public void YouDang(){
 			if(!Auto){
-				FLwheel.motorTorque = speed * youmenBei * Mathf.Pow(youmen,fanBei);	             
-				FRwheel.motorTorque = speed * youmenBei * Mathf.Pow(youmen,fanBei);	             
+				FLwheel.motorTorque = gearFactor * youmenBei * Mathf.Pow(youmen,fanBei);	             
+				FRwheel.motorTorque = gearFactor * youmenBei * Mathf.Pow(youmen,fanBei);	             
 			}else{
-				// Automatic launch torque at standstill is speed*youmen*autoSpeed, because
+				// Automatic launch torque at standstill is gearFactor*youmen*autoSpeed, because
 				// carSpeed is 0 here. Example: youmen 1, autoSpeed 500 gives 500.
 				if(carSpeed < 1){
-					FLwheel.motorTorque = speed * youmen * Mathf.Abs(autoSpeed-carSpeed * autoSpeed);	            
-					FRwheel.motorTorque = speed * youmen * Mathf.Abs(autoSpeed-carSpeed * autoSpeed);	             
+					FLwheel.motorTorque = gearFactor * youmen * Mathf.Abs(autoSpeed-carSpeed * autoSpeed);	            
+					FRwheel.motorTorque = gearFactor * youmen * Mathf.Abs(autoSpeed-carSpeed * autoSpeed);	             
 				}
 				// From carSpeed 1 to 4, torque tapers as 200 - 40*carSpeed. Example: carSpeed 3
 				// gives 80. Above that come flat bands of 10, 20 and 30.
 				if(carSpeed >= 1 && carSpeed <5){
-					FLwheel.motorTorque = speed * youmen * Mathf.Abs(200-(carSpeed*40));	             
-					FRwheel.motorTorque = speed * youmen * Mathf.Abs(200-(carSpeed*40));	             
+					FLwheel.motorTorque = gearFactor * youmen * Mathf.Abs(200-(carSpeed*40));	             
+					FRwheel.motorTorque = gearFactor * youmen * Mathf.Abs(200-(carSpeed*40));	             
 				}
 				if(carSpeed >= 5 && carSpeed <10){
-					FLwheel.motorTorque = speed * youmen *10;	             
-					FRwheel.motorTorque = speed * youmen *10;	             
+					FLwheel.motorTorque = gearFactor * youmen *10;	             
+					FRwheel.motorTorque = gearFactor * youmen *10;	             
 				}
 				if(carSpeed >= 10 && carSpeed < 20){
-					FLwheel.motorTorque = speed * youmen *20;	             
-					FRwheel.motorTorque = speed * youmen *20;	             
+					FLwheel.motorTorque = gearFactor * youmen *20;	             
+					FRwheel.motorTorque = gearFactor * youmen *20;	             
 				}
 				if(carSpeed >= 20){
-					FLwheel.motorTorque = speed * youmen *30;	             
-					FRwheel.motorTorque = speed * youmen *30;	             
+					FLwheel.motorTorque = gearFactor * youmen *30;	             
+					FRwheel.motorTorque = gearFactor * youmen *30;	             
 				}
 			}
 			FLwheel.brakeTorque = 0;	             
