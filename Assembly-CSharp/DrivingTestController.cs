@@ -56,7 +56,7 @@ public class DrivingTestController : MonoBehaviour {
 	/// Holds the time the turn signal was accepted, in whole seconds. Every item reuses it for its
 	/// 8 s and 11 s deadlines.
 	/// </summary>
-	private int startLightLMiao;
+	private int startLightMiao;
 	
 	/// <summary>
 	/// Holds the time the previous item passed. The next item opens 5 to 7 s after this.
@@ -207,7 +207,7 @@ playerCar.isP = false;
 
 				// Left signal must be switched on within 5 s after the command counts as given.
 				if(Time.timeSinceLevelLoad > qbMiao  && Time.timeSinceLevelLoad <= qbMiao+5 && playerCar.lightL) {
-					startLightLMiao = (int)Time.timeSinceLevelLoad;
+					startLightMiao = (int)Time.timeSinceLevelLoad;
 					qb = 2;
 				}
 				
@@ -231,7 +231,7 @@ playerCar.isP = false;
 				// Counts as moving off only above speed 5. Any speed above 0 before the signal was
 				// already a failure.
 				if (playerCar.carSpeed > 5) qb = 3;
-				if(Time.timeSinceLevelLoad > startLightLMiao + 8 && playerCar.carSpeed == 0) {
+				if(Time.timeSinceLevelLoad > startLightMiao + 8 && playerCar.carSpeed == 0) {
 					playerCar.power = false;
 					playerCar.myString = "打开转向灯8秒之后，还不起步，失败！";
 					return;
@@ -242,7 +242,7 @@ playerCar.isP = false;
 				if(!playerCar.lightL) qb = 4;
 				// The signal must be switched off by 11 s after it was switched on. The message
 				// text says 10.
-				if(Time.timeSinceLevelLoad > startLightLMiao + 11 && playerCar.lightL) {
+				if(Time.timeSinceLevelLoad > startLightMiao + 11 && playerCar.lightL) {
 					playerCar.power = false;
 					playerCar.myString = "打开转向灯10之后不关闭，失败！";
 					return;
@@ -290,7 +290,7 @@ playerCar.isP = false;
 				// The signal must point toward the other lane: left while in the right lane, right
 				// while in the left lane.
 				if(Time.timeSinceLevelLoad > bdMiao && Time.timeSinceLevelLoad <= bdMiao+5 && ((playerCar.lightL && isRight) || (playerCar.lightR && isLeft))) {
-					startLightLMiao = (int)Time.timeSinceLevelLoad;
+					startLightMiao = (int)Time.timeSinceLevelLoad;
 					bd = 2;
 				}
 				
@@ -309,7 +309,7 @@ playerCar.isP = false;
 				// This counts as done once the car is fully in the opposite lane band. Straddling
 				// the line fails as soon as bd is 1.
 				if((saveLeft && isRight) || (!saveLeft && isLeft)) bd = 3;
-				if(Time.timeSinceLevelLoad > startLightLMiao + 8 && ((saveLeft && isLeft) || (!saveLeft && isRight) || isZhong)) {
+				if(Time.timeSinceLevelLoad > startLightMiao + 8 && ((saveLeft && isLeft) || (!saveLeft && isRight) || isZhong)) {
 					playerCar.power = false;
 					playerCar.myString = "打开转向灯8秒之后，不变道，失败！";
 				}
@@ -317,7 +317,7 @@ playerCar.isP = false;
 
 			if(bd == 3&&playerCar.power) {
 				if(!playerCar.lightL && !playerCar.lightR) bd = 4;
-				if(Time.timeSinceLevelLoad > startLightLMiao + 11 && (playerCar.lightL || playerCar.lightR)) {
+				if(Time.timeSinceLevelLoad > startLightMiao + 11 && (playerCar.lightL || playerCar.lightR)) {
 					playerCar.power = false;
 					playerCar.myString = "打开转向灯10之后不关闭，失败！";
 				}
@@ -361,7 +361,7 @@ playerCar.isP = false;
 				}
 				
 				if(Time.timeSinceLevelLoad > ccMiao && Time.timeSinceLevelLoad <= ccMiao+5 && ((playerCar.lightL && isRight) || (playerCar.lightR && isLeft))) {
-					startLightLMiao = (int)Time.timeSinceLevelLoad;
+					startLightMiao = (int)Time.timeSinceLevelLoad;
 					cc = 2;
 				}
 				
@@ -378,7 +378,7 @@ playerCar.isP = false;
 			
 			if(cc == 2 && playerCar.power) {
 				if((saveLeft && isRight) || (!saveLeft && isLeft)) cc = 3;
-				if(Time.timeSinceLevelLoad > startLightLMiao + 8 && ((saveLeft && isLeft) || (!saveLeft && isRight) || isZhong)) {
+				if(Time.timeSinceLevelLoad > startLightMiao + 8 && ((saveLeft && isLeft) || (!saveLeft && isRight) || isZhong)) {
 					playerCar.power = false;
 					playerCar.myString = "打开转向灯8秒之后，不变道，失败！";
 				}
@@ -392,7 +392,7 @@ playerCar.isP = false;
 					saveLeft = isLeft;
 					ccMiao = (int)Time.timeSinceLevelLoad;
 				}
-				if(Time.timeSinceLevelLoad > startLightLMiao + 11 && (playerCar.lightL || playerCar.lightR)) {
+				if(Time.timeSinceLevelLoad > startLightMiao + 11 && (playerCar.lightL || playerCar.lightR)) {
 					playerCar.power = false;
 					playerCar.myString = "打开转向灯10之后不关闭，失败！";
 				}
@@ -406,7 +406,7 @@ playerCar.isP = false;
 				// The return leg uses the same rule of signalling toward the other lane as the
 				// first leg.
 				if(Time.timeSinceLevelLoad >= ccMiao+ 2 && ((playerCar.lightL && isRight) || (playerCar.lightR && isLeft))) {
-					startLightLMiao = (int)Time.timeSinceLevelLoad;
+					startLightMiao = (int)Time.timeSinceLevelLoad;
 					cc = 5;
 				}
 				if (Time.timeSinceLevelLoad < ccMiao+2 && (isZhong || playerCar.lightL || playerCar.lightR)) {
@@ -420,14 +420,14 @@ playerCar.isP = false;
 			}
 			if(cc == 5 &&playerCar.power) {
 				if((saveLeft && isRight) || (!saveLeft && isLeft)) cc = 6;
-				if(Time.timeSinceLevelLoad > startLightLMiao + 8 && ((saveLeft && isLeft) || (!saveLeft && isRight) || isZhong)) {
+				if(Time.timeSinceLevelLoad > startLightMiao + 8 && ((saveLeft && isLeft) || (!saveLeft && isRight) || isZhong)) {
 					playerCar.power = false;
 					playerCar.myString = "打开转向灯8秒之后，不变道，失败！";
 				}
 			}
 			if(cc == 6&&playerCar.power) {
 				if(!playerCar.lightL && !playerCar.lightR) cc = 7;
-				if(Time.timeSinceLevelLoad > startLightLMiao + 11 && (playerCar.lightL || playerCar.lightR)) {
+				if(Time.timeSinceLevelLoad > startLightMiao + 11 && (playerCar.lightL || playerCar.lightR)) {
 					playerCar.power = false;
 					playerCar.myString = "打开转向灯10之后不关闭，失败！";
 				}
@@ -620,7 +620,7 @@ playerCar.isP = false;
 				// Local x below -4.5 means the car has crossed to the opposite side, so the U-turn
 				// is done.
 				if(car.localPosition.x < -4.5f) {
-					startLightLMiao = (int)Time.timeSinceLevelLoad;
+					startLightMiao = (int)Time.timeSinceLevelLoad;
 					dt=4;
 				}
 				// Stopping, or passing z 530, before turning fails this item.
@@ -636,7 +636,7 @@ playerCar.isP = false;
 			
 			if(dt == 4&&playerCar.power) {
 				if(!playerCar.lightL) dt=5;
-				if(Time.timeSinceLevelLoad > startLightLMiao + 8 && playerCar.lightL) {
+				if(Time.timeSinceLevelLoad > startLightMiao + 8 && playerCar.lightL) {
 					playerCar.power = false;
 					playerCar.myString = "掉头以后，8秒之内应该关闭转向灯，否则失败！";
 				}
@@ -716,7 +716,7 @@ playerCar.isP = false;
 			
 			if(tc == 1&&playerCar.power) {
 				if(Time.timeSinceLevelLoad > tcMiao && Time.timeSinceLevelLoad <= tcMiao+5 && playerCar.lightR) {
-					startLightLMiao = (int)Time.timeSinceLevelLoad;
+					startLightMiao = (int)Time.timeSinceLevelLoad;
 					tc = 2;
 				}
 				
@@ -738,7 +738,7 @@ playerCar.isP = false;
 				   car.localPosition.x < -6.1f))
 					tc = 3;
 				
-				if(Time.timeSinceLevelLoad > startLightLMiao + 8 && tc == 2) {
+				if(Time.timeSinceLevelLoad > startLightMiao + 8 && tc == 2) {
 					playerCar.power = false;
 					playerCar.myString = "打开转向灯8秒之后，还不停车，失败！";
 				}
@@ -746,7 +746,7 @@ playerCar.isP = false;
 
 			if(tc==3&&playerCar.power) {
 				if(!playerCar.lightR) tc = 4;
-				if(Time.timeSinceLevelLoad > startLightLMiao + 11 && playerCar.lightR) {
+				if(Time.timeSinceLevelLoad > startLightMiao + 11 && playerCar.lightR) {
 					playerCar.power = false;
 					playerCar.myString = "打开转向灯10秒之后不关闭，失败！";
 				}
